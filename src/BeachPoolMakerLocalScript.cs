@@ -1,0 +1,54 @@
+using UnityEngine;
+
+/// <summary>
+/// Pooled beach path starter. OnEnable resets every field, so a reused instance starts a fresh path
+/// from wherever it now sits.
+/// </summary>
+public class BeachPoolMakerLocalScript : MonoBehaviour {
+
+	private float startXPosition;
+	private float startYPosition;
+	private float startZPosition;
+	public float leftRightMovement = 0.265f;
+	private float previousXPosition;
+	private float nextXPosition;
+	private float nextZPosition;
+	private int whichAlternate;
+	private bool canUseWhichAlternate;
+	public float zDistanceBeforeNext = 1.5f;
+	private float lastZPosition;
+	private int zLengthOfPath;
+	public int minLengthOfPath = 1;
+	public int maxLengthOfPath = 30;
+	public int numberOfPiecesFired;
+
+	public float delay;
+
+	void OnEnable() {
+		
+		numberOfPiecesFired = 0;
+
+		lastZPosition = transform.localPosition.z;
+
+		startXPosition = transform.localPosition.x;
+		previousXPosition = transform.localPosition.x;
+
+		startYPosition = transform.localPosition.y;
+
+		startZPosition = transform.localPosition.z;
+
+		// The int overload excludes the max, so with defaults the length is 1 to 29.
+		zLengthOfPath = Random.Range(minLengthOfPath, maxLengthOfPath);
+
+		whichAlternate = 6;
+		canUseWhichAlternate = true;
+
+		nextXPosition = startXPosition;
+
+		nextZPosition = startZPosition;
+
+		// Work starts only after delay, once the reset values above are in place.
+		Invoke ("FireBeachWaterPiece", delay);
+			
+	}
+}

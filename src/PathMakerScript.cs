@@ -1,0 +1,70 @@
+using UnityEngine;
+
+public class PathMakerScript : MonoBehaviour {
+
+	float startXPosition;
+	float startYPosition;
+	float startZPosition;
+	float previousXPosition;
+	float nextXPosition;
+	public float minXStartingPosition = -4.5f;
+	public float maxXStartingPosition = 4.5f;
+	public float leftRightMovement;
+	public float zDistanceBeforeNext = 1.5f;
+	int whichAlternate;
+	bool canFire;
+	float lastZPosition;
+	public int maxLengthOfPath = 3;
+	public int minLengthOfPath;
+	int zLengthOfPath;
+	public int numberOfPiecesFired;
+	public float delay;
+
+	// Use this for initialization
+	void Start () {
+	
+	}
+
+	// Update is called once per frame
+	void Update () {
+
+		// Fires once the maker has moved zDistanceBeforeNext or more toward lower z. With
+		// lastZPosition 10 and distance 1.5, that is z at or below 8.5. Every frame the condition
+		// holds schedules another call.
+		if(transform.position.z <= lastZPosition - zDistanceBeforeNext && canFire == true)
+		{
+			Invoke ("FirePathPiece", delay);
+		}
+
+	}
+
+	void OnEnable () {
+		canFire = true;
+		numberOfPiecesFired = 0;
+		lastZPosition =  transform.position.z;
+		startXPosition = transform.position.x;
+		previousXPosition = transform.position.x;
+		startYPosition = transform.position.y;
+		startZPosition = transform.position.z;
+
+		// The upper bound is exclusive, as in PathMakerLocalScript.
+		zLengthOfPath = Random.Range (minLengthOfPath, maxLengthOfPath);
+		whichAlternate = 6;
+		nextXPosition = Random.Range (minXStartingPosition, maxXStartingPosition);
+
+
+	}
+
+	void OnDisable () {
+
+		CancelInvoke ("FirePathPiece");
+		// Clearing canFire stops Update from scheduling pieces while the object is inactive.
+		canFire = false;
+		transform.position = new Vector3 (startXPosition, startYPosition, startZPosition);
+
+	}
+
+
+
+
+}
