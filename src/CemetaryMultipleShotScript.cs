@@ -1,15 +1,12 @@
 using System;
  
 
-using ProgressBar;
 using UnityEngine;
 using UnityEngine.Advertisements;
-using UnityEngine.UI;
 
 using System.Xml.Serialization;
 using System.Security.Cryptography;
 
-using VacuumShaders.CurvedWorld;
 
 /// <summary>
 /// Places random cemetery obstacles at spawnPoints a set delay after the object is enabled. Points

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Lets the player drag this object along the screen x axis. On release it slides to whichever of

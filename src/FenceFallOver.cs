@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Each flag is a one-shot request that FixedUpdate handles and clears once applied. fallen blocks

@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Fills spawn points 1 to numberOfSpawnPoints one at a time, each with a piece from a randomly

@@ -8,7 +8,7 @@ using UnityEngine;
 /// deactivated, never destroyed. The lists keep every copy for the life of this component, and each
 /// scan reads activeInHierarchy on every entry, which throws for a destroyed object.
 /// </summary>
-public class NewGrassyPropsObstaclePoolerScript : MonoBehaviour {
+public partial class NewGrassyPropsObstaclePoolerScript : MonoBehaviour {
 
 	/// <summary>
 	/// Set in Awake to the instance that woke most recently. With two poolers in a scene, the one
@@ -647,6 +647,28 @@ public class NewGrassyPropsObstaclePoolerScript : MonoBehaviour {
 
 			pooledProjectile2s.Add(obj);
 		}
+
+		// Method suffixes 012 to 021 pair with the other piece's field sets: 012 uses the
+		// unsuffixed fields, 013 the ones ending in 1, and so on up to 021 with 9.
+		PopulatePropPooled012();
+
+		PopulatePropPooled013();
+
+		PopulatePropPooled014();
+
+		PopulatePropPooled015();
+
+		PopulatePropPooled016();
+
+		PopulatePropPooled017();
+
+		PopulatePropPooled018();
+
+		PopulatePropPooled019();
+
+		PopulatePropPooled020();
+
+		PopulatePropPooled021();
 	}
 
 

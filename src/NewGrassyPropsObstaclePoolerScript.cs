@@ -6,43 +6,8 @@ using UnityEngine;
 /// only while it is inactive in the hierarchy. Nothing here takes pieces back, so deactivating a
 /// piece elsewhere is what returns it to its pool.
 /// </summary>
-public class NewGrassyPropsObstaclePoolerScript : MonoBehaviour
+public partial class NewGrassyPropsObstaclePoolerScript : MonoBehaviour
 {
-
-    /// <summary>
-    /// Static handle other components use to reach the pools. It is assigned only in Start, so
-    /// before any Start has run it refers to no instance.
-    /// </summary>
-    public static NewGrassyPropsObstaclePoolerScript currentObstacle;
-
-    // Use this for initialization
-    void Start () {
-        // GetComponent on its own type returns this component, or the first one of this type on
-        // the same object.
-        currentObstacle = GetComponent<NewGrassyPropsObstaclePoolerScript>();
-
-        // Method suffixes 012 to 021 pair with the field sets: 012 uses the unsuffixed fields, 013
-        // the ones ending in 1, and so on up to 021 with 9.
-        PopulatePropPooled012();
-
-        PopulatePropPooled013();
-
-        PopulatePropPooled014();
-
-        PopulatePropPooled015();
-
-        PopulatePropPooled016();
-
-        PopulatePropPooled017();
-
-        PopulatePropPooled018();
-
-        PopulatePropPooled019();
-
-        PopulatePropPooled020();
-
-        PopulatePropPooled021();
-    }
 
     /// <summary>
     /// For each pool, spawnPoint gives the starting position, obstacle the prefab and
@@ -66,25 +31,6 @@ public class NewGrassyPropsObstaclePoolerScript : MonoBehaviour
         }
     }
 
-    /// <summary>
-    /// Returns the first inactive piece in list order. Returns null when every piece is active or
-    /// the list is empty. The caller must activate the piece, otherwise the next call hands out the
-    /// same one again.
-    /// </summary>
-    public GameObject GetPooledPropObject012()
-    {
-        for (int i = 0; i < pooledObstaclesList.Count; i++)
-        {
-            // activeInHierarchy is also false when any parent is inactive, so a piece under an
-            // inactive parent counts as free even if its own active flag is set.
-            if (pooledObstaclesList[i].activeInHierarchy == false)
-            {
-                return pooledObstaclesList[i];
-            }
-        }
-        // Null means the pool has run dry; the house spawner ends its fill on it.
-        return null;
-    }
 
     //-------------------------------------------------------------
 
@@ -102,17 +48,6 @@ public class NewGrassyPropsObstaclePoolerScript : MonoBehaviour
         }
     }
 
-    public GameObject GetPooledPropObject013()
-    {
-        for (int i = 0; i < pooledObstaclesList1.Count; i++)
-        {
-            if (pooledObstaclesList1[i].activeInHierarchy == false)
-            {
-                return pooledObstaclesList1[i];
-            }
-        }
-        return null;
-    }
 
     //-------------------------------------------------------------
 
@@ -130,17 +65,6 @@ public class NewGrassyPropsObstaclePoolerScript : MonoBehaviour
         }
     }
 
-    public GameObject GetPooledPropObject014()
-    {
-        for (int i = 0; i < pooledObstaclesList2.Count; i++)
-        {
-            if (pooledObstaclesList2[i].activeInHierarchy == false)
-            {
-                return pooledObstaclesList2[i];
-            }
-        }
-        return null;
-    }
 
     //-------------------------------------------------------------
 
@@ -158,17 +82,6 @@ public class NewGrassyPropsObstaclePoolerScript : MonoBehaviour
         }
     }
 
-    public GameObject GetPooledPropObject015()
-    {
-        for (int i = 0; i < pooledObstaclesList3.Count; i++)
-        {
-            if (pooledObstaclesList3[i].activeInHierarchy == false)
-            {
-                return pooledObstaclesList3[i];
-            }
-        }
-        return null;
-    }
 
     //-------------------------------------------------------------
 
@@ -186,17 +99,6 @@ public class NewGrassyPropsObstaclePoolerScript : MonoBehaviour
         }
     }
 
-    public GameObject GetPooledPropObject016()
-    {
-        for (int i = 0; i < pooledObstaclesList4.Count; i++)
-        {
-            if (pooledObstaclesList4[i].activeInHierarchy == false)
-            {
-                return pooledObstaclesList4[i];
-            }
-        }
-        return null;
-    }
 
     //-------------------------------------------------------------
 
@@ -214,17 +116,6 @@ public class NewGrassyPropsObstaclePoolerScript : MonoBehaviour
         }
     }
 
-    public GameObject GetPooledPropObject017()
-    {
-        for (int i = 0; i < pooledObstaclesList5.Count; i++)
-        {
-            if (pooledObstaclesList5[i].activeInHierarchy == false)
-            {
-                return pooledObstaclesList5[i];
-            }
-        }
-        return null;
-    }
 
     //-------------------------------------------------------------
 
@@ -242,17 +133,6 @@ public class NewGrassyPropsObstaclePoolerScript : MonoBehaviour
         }
     }
 
-    public GameObject GetPooledPropObject018()
-    {
-        for (int i = 0; i < pooledObstaclesList6.Count; i++)
-        {
-            if (pooledObstaclesList6[i].activeInHierarchy == false)
-            {
-                return pooledObstaclesList6[i];
-            }
-        }
-        return null;
-    }
 
     //-------------------------------------------------------------
 
@@ -270,17 +150,6 @@ public class NewGrassyPropsObstaclePoolerScript : MonoBehaviour
         }
     }
 
-    public GameObject GetPooledPropObject019()
-    {
-        for (int i = 0; i < pooledObstaclesList7.Count; i++)
-        {
-            if (pooledObstaclesList7[i].activeInHierarchy == false)
-            {
-                return pooledObstaclesList7[i];
-            }
-        }
-        return null;
-    }
 
     //-------------------------------------------------------------
 
@@ -298,17 +167,6 @@ public class NewGrassyPropsObstaclePoolerScript : MonoBehaviour
         }
     }
 
-    public GameObject GetPooledPropObject020()
-    {
-        for (int i = 0; i < pooledObstaclesList8.Count; i++)
-        {
-            if (pooledObstaclesList8[i].activeInHierarchy == false)
-            {
-                return pooledObstaclesList8[i];
-            }
-        }
-        return null;
-    }
 
     //-------------------------------------------------------------
 
@@ -326,17 +184,6 @@ public class NewGrassyPropsObstaclePoolerScript : MonoBehaviour
         }
     }
 
-    public GameObject GetPooledPropObject021()
-    {
-        for (int i = 0; i < pooledObstaclesList9.Count; i++)
-        {
-            if (pooledObstaclesList9[i].activeInHierarchy == false)
-            {
-                return pooledObstaclesList9[i];
-            }
-        }
-        return null;
-    }
 
     //-------------------------------------------------------------
 }

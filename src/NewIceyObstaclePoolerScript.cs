@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Pool for the icy level's obstacles. Each kind has its own list, filled in Start and searched in

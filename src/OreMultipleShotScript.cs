@@ -1,6 +1,5 @@
 using UnityEngine;
 
-using VacuumShaders.CurvedWorld;
 
 /// <summary>
 /// Places one ore layout each time the object is enabled, taking pickups from the shared pool on
