@@ -27,5 +27,8 @@ public class BeachWaterPieceFireScript : MonoBehaviour {
 		CancelInvoke ("SpawnItems");
 	}
 
+	void SpawnItems () {
+
+	}
 
 }

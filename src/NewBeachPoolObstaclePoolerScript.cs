@@ -9,8 +9,8 @@ public class NewBeachPoolObstaclePoolerScript : MonoBehaviour {
 	
 	public static NewBeachPoolObstaclePoolerScript currentObstacle;
 	
-	public GameObject pooledPool001, pooledPool002, pooledPool002Bent, pooledPool003, pooledPool003Bent, pooledPool004, pooledPool004Bent;
-	List < GameObject > pooledPool001s, pooledPool002s, pooledPool002Bents, pooledPool003s, pooledPool003Bents, pooledPool004s, pooledPool004Bents;
+	public GameObject pooledPool001, pooledPool002, pooledPool002Bent, pooledPool003, pooledPool003Bent, pooledPool004, pooledPool004Bent, pooledBeachWaterPiece;
+	List < GameObject > pooledPool001s, pooledPool002s, pooledPool002Bents, pooledPool003s, pooledPool003Bents, pooledPool004s, pooledPool004Bents, pooledBeachWaterPieces;
 	
 	/// <summary>
 	/// Amounts default to 0, so without inspector values every pool starts empty and is filled only
@@ -23,6 +23,7 @@ public class NewBeachPoolObstaclePoolerScript : MonoBehaviour {
 	public int pooledPool003BentAmount;
 	public int pooledPool004Amount;
 	public int pooledPool004BentAmount;
+	public int pooledBeachWaterPieceAmount;
 	
 	public bool willGrow = true;
 
@@ -163,6 +164,18 @@ public class NewBeachPoolObstaclePoolerScript : MonoBehaviour {
 		
 		
 		
+	
+		pooledBeachWaterPieces= new List < GameObject > ();
+		
+		for (int i = 0; i < pooledBeachWaterPieceAmount; i++) {
+			
+			GameObject obj = (GameObject)Instantiate (pooledBeachWaterPiece);
+			
+			obj.SetActive (false);
+			
+			pooledBeachWaterPieces.Add (obj);
+			
+		}
 	}
 	
 	
@@ -327,4 +340,28 @@ public class NewBeachPoolObstaclePoolerScript : MonoBehaviour {
 
 	
 	
+	/// <summary>
+	/// The pieces BeachPoolMakerLocalScript lays a path of water with.
+	/// </summary>
+	public GameObject GetPooledBeachWaterPiece (){
+		
+		for (int i = 0; i < pooledBeachWaterPieces.Count; i++) {
+			
+			if (!pooledBeachWaterPieces [i].activeInHierarchy) {
+				return pooledBeachWaterPieces [i] ;
+			} 
+			
+		}
+		if (willGrow) {
+			
+			pooledBeachWaterPieceAmount = pooledBeachWaterPieceAmount + 1;
+			
+			GameObject obj = (GameObject)Instantiate (pooledBeachWaterPiece);
+			
+			pooledBeachWaterPieces.Add (obj);
+			return obj;
+		}
+		
+		return null;
+	}
 }

@@ -20,6 +20,7 @@ public class NewPathObstaclePoolerScript : MonoBehaviour
     public GameObject pooledPath003Bent;
 	public GameObject pooledPath004;
 	public GameObject pooledPath004Bent;
+	public GameObject pooledPathPiece;
 
 	public bool dirtPathOn;
 	public GameObject framerateAndEffectsPerDeviceObject;
@@ -34,6 +35,7 @@ public class NewPathObstaclePoolerScript : MonoBehaviour
     public int pooledPath003BentAmount;
 	public int pooledPath004Amount;
 	public int pooledPath004BentAmount;
+	public int pooledPathPieceAmount;
 
 	public bool willGrow = true;
 
@@ -45,6 +47,7 @@ public class NewPathObstaclePoolerScript : MonoBehaviour
 	List<GameObject> pooledPath003Bents;
 	List<GameObject> pooledPath004s;
 	List<GameObject> pooledPath004Bents;
+	List<GameObject> pooledPathPieces;
 
 	void Awake()
     {
@@ -126,6 +129,13 @@ public class NewPathObstaclePoolerScript : MonoBehaviour
 			GameObject obj = (GameObject)Instantiate (pooledPath004Bent);
 			obj.SetActive (false);
 			pooledPath004Bents.Add (obj);
+		}
+
+		pooledPathPieces = new List<GameObject> ();
+		for (int i = 0; i < pooledPathPieceAmount; i++) {
+			GameObject obj = (GameObject)Instantiate (pooledPathPiece);
+			obj.SetActive (false);
+			pooledPathPieces.Add (obj);
 		}
 	}
 
@@ -271,6 +281,29 @@ public class NewPathObstaclePoolerScript : MonoBehaviour
 			pooledPath004BentAmount += 1;
 			GameObject obj = (GameObject)Instantiate(pooledPath004Bent);
 			pooledPath004Bents.Add(obj);
+			return obj;
+		}
+		return null;
+	}
+
+	/// <summary>
+	/// The pieces PathMakerScript and PathMakerLocalScript lay a path with.
+	/// </summary>
+	public GameObject GetPooledPathPiece()
+	{
+		for (int i = 0; i < pooledPathPieces.Count; i++)
+		{
+			if (!pooledPathPieces[i].activeInHierarchy)
+			{
+				return pooledPathPieces[i];
+			}
+		}
+
+		if (willGrow)
+		{
+			pooledPathPieceAmount += 1;
+			GameObject obj = (GameObject)Instantiate(pooledPathPiece);
+			pooledPathPieces.Add(obj);
 			return obj;
 		}
 		return null;

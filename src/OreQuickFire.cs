@@ -16,5 +16,20 @@ public class OreQuickFire : MonoBehaviour {
 		}
 	}
 		
+	/// <summary>
+	/// Fires one pooled ore stream here: a regular one for a tier 1 ore, a large one otherwise.
+	/// </summary>
+	void FireOreInstatiator () {
+
+		GameObject oreStream;
+		if (oreTeir1 == true) {
+			oreStream = NewOreStreamPoolerScript.currentOreStream.GetPooledOreStream ();
+		} else {
+			oreStream = NewOreStreamPoolerScript.currentOreStream.GetPooledOreStreamLarge ();
+		}
+		if (oreStream == null) return;
+		oreStream.transform.position = transform.position;
+		oreStream.SetActive (true);
+	}
 
 }

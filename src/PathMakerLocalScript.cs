@@ -52,7 +52,43 @@ public class PathMakerLocalScript : MonoBehaviour {
 
 	}
 
+	/// <summary>
+	/// Lays one piece of the path at the maker's next place, then steps on and invokes itself
+	/// again until zLengthOfPath pieces are laid.
+	/// </summary>
+	void FirePathPiece () {
 
+		if (numberOfPiecesFired >= zLengthOfPath) return;
+		GameObject piece = NewPathObstaclePoolerScript.currentObstacle.GetPooledPathPiece ();
+		if (piece == null) return;
 
+		transform.localPosition = new Vector3 (nextXPosition, startYPosition, nextZPosition);
+		piece.transform.parent = transform.root;
+		piece.transform.position = transform.position;
+		piece.SetActive (true);
+		numberOfPiecesFired++;
+		previousXPosition = nextXPosition;
+
+		// 1 turns left, 3 turns right, and 2 or the 6 that OnEnable sets goes straight. A turn is
+		// followed by a straight piece before the next roll.
+		nextZPosition += zDistanceBeforeNext;
+		if (whichAlternate == 1) {
+			nextXPosition = previousXPosition - leftRightMovement;
+		}
+		if (whichAlternate == 3) {
+			nextXPosition = previousXPosition + leftRightMovement;
+		}
+		if (canUseWhichAlternate == true) {
+			whichAlternate = Random.Range (1, 4);
+			canUseWhichAlternate = whichAlternate == 2;
+		} else {
+			whichAlternate = 2;
+			canUseWhichAlternate = true;
+		}
+
+		if (numberOfPiecesFired < zLengthOfPath) {
+			Invoke ("FirePathPiece", delay);
+		}
+	}
 
 }

@@ -64,7 +64,36 @@ public class PathMakerScript : MonoBehaviour {
 
 	}
 
+	/// <summary>
+	/// Lays one piece where the maker now is, at nextXPosition, and rolls the x of the next one.
+	/// The next piece waits until the maker has moved zDistanceBeforeNext from here.
+	/// </summary>
+	void FirePathPiece () {
 
+		if (canFire == false) return;
+		lastZPosition = transform.position.z;
+		GameObject piece = NewPathObstaclePoolerScript.currentObstacle.GetPooledPathPiece ();
+		if (piece == null) return;
 
+		transform.position = new Vector3 (nextXPosition, transform.position.y, transform.position.z);
+		piece.transform.parent = transform.root;
+		piece.transform.position = transform.position;
+		piece.SetActive (true);
+		numberOfPiecesFired++;
+		previousXPosition = nextXPosition;
+
+		// 1 turns left, 2 goes straight, 3 turns right.
+		whichAlternate = Random.Range (1, 4);
+		if (whichAlternate == 1) {
+			nextXPosition = previousXPosition - leftRightMovement;
+		}
+		if (whichAlternate == 3) {
+			nextXPosition = previousXPosition + leftRightMovement;
+		}
+
+		if (numberOfPiecesFired >= zLengthOfPath) {
+			canFire = false;
+		}
+	}
 
 }
