@@ -17,6 +17,64 @@ static class Scene
 		return Example.Add<EffectsStatus> ("framerateAndEffectsPerDeviceObject");
 	}
 
+	/// <summary>
+	/// The scene every section draws from: the settings, the player and all fourteen poolers with
+	/// blank placeholder prefabs; the kaiju pool holds one, marked.
+	/// </summary>
+	public static void World ()
+	{
+		Reset ();
+		Example.Add<PlayerMovement> ("Player");
+		Example.Add<NewObstaclePoolerScript> ();
+		Example.Add<NewDesertObstaclePoolerScript> ();
+		Example.Add<NewIceyObstaclePoolerScript> ();
+		Example.Add<NewBeachObstaclePoolerScript> ();
+		Example.Add<NewBeachPoolObstaclePoolerScript> ();
+		Example.Add<NewCemetaryObstaclePoolerScript> ();
+		Example.Add<NewGrassyPropsObstaclePoolerScript> ("Untagged", p => {
+			p.pooledPropObject036 = Marked ("kaiju");
+			p.pooledPropObject036Amount = 1;
+		});
+		Example.Add<NewGrassyForkPoolerScript> ();
+		Example.Add<NewPathObstaclePoolerScript> ();
+		Example.Add<NewOreStreamPoolerScript> ();
+		Example.Add<NewExplosionEffectPoolerScript> ();
+		Example.Add<NewDustTrailPoolerScript> ();
+		Example.Add<NewNuclearRingPoolerScript> ();
+		Example.Add<NewBoostArrowPoolerScript> ();
+	}
+
+	/// <summary>
+	/// Builds a section under a new root "Stretch" with the given fields, lets a frame pass so the
+	/// level has begun, then enables it.
+	/// </summary>
+	public static T Section<T> (Action<T> set) where T : MonoBehaviour, new()
+	{
+		var stretch = new GameObject ("Stretch");
+		T section = Example.Add<T> ("Untagged", set, false);
+		section.transform.parent = stretch.transform;
+		PlayerLoop.Step (1f / 60f);
+		section.gameObject.SetActive (true);
+		return section;
+	}
+
+	/// <summary>Spawn points, point i at slot i.</summary>
+	public static Transform[] Points (int count, Transform parent = null)
+	{
+		return Slots (count).Select ((slot, i) => {
+			Transform point = new GameObject ("point" + i).transform;
+			point.parent = parent;
+			point.position = slot;
+			return point;
+		}).ToArray ();
+	}
+
+	/// <summary>The world positions of the children of a transform that are active.</summary>
+	public static List<Vector3> Standing (Transform parent, string name = null)
+	{
+		return Children (parent).Where (c => c.gameObject.activeSelf && (name == null || c.name.StartsWith (name))).Select (c => c.position).ToList ();
+	}
+
 	/// <summary>A blank placeholder prefab whose copies record themselves when first enabled.</summary>
 	public static GameObject Marked (string name)
 	{

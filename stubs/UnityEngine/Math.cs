@@ -67,7 +67,7 @@ namespace UnityEngine
 		{
 			double d = degrees % 360.0;
 			if (d < 0) d += 360.0;
-			if (d >= 360.0 - 1e-4) d = 0;
+			if (d < 1e-4 || d >= 360.0 - 1e-4) d = 0;
 			return (float)d;
 		}
 
