@@ -941,8 +941,7 @@ public class CemetaryMultipleShotScript : MonoBehaviour
         }
 
 
-        // Point 14 is tested against the same range as point 13.
-        if (obstacleVar[14] >= mausoleum1PickMin && obstacleVar[14] < mausoleum1PickMax)
+        if (obstacleVar[14] >= mausoleum2PickMin && obstacleVar[14] < mausoleum2PickMax)
         {
  
             whichAlternate = UnityEngine.Random.Range(1, 3);
