@@ -64,8 +64,8 @@ public class CemetaryMultipleShotScript : MonoBehaviour
     public int openGravePickMax = 9;
 
     /// <summary>
-    /// Points 13 and 14 both test their rolls against this range. With the defaults that means
-    /// rolls 1 to 5, a 5 in 9 chance each.
+    /// Point 13 tests its roll against this range, point 14 against the mausoleum2 range. With
+    /// the defaults that means rolls 1 to 5, a 5 in 9 chance each.
     /// </summary>
     public int mausoleum1PickMin = 1;
     public int mausoleum1PickMax = 6;
