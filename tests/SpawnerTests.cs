@@ -131,4 +131,191 @@ public class SpawnerTests
 		water.gameObject.SetActive (false);
 		Assert.False (edge.canSpawn || water.canSpawn);
 	}
+
+	/// <summary>A spawner under a root "Level" at z, with the world and its poolers around it.</summary>
+	static T Spawner<T> (float z, System.Action<T> set = null) where T : MonoBehaviour, new()
+	{
+		Scene.World ();
+		return Scene.Child<T> (new GameObject ("Level").transform, new Vector3 (1, 0, z), set);
+	}
+
+	/// <summary>The world scrolls: the spawner moves down z, a step a frame.</summary>
+	static void Scroll (MonoBehaviour spawner, float step, int frames)
+	{
+		for (int i = 0; i < frames; i++) {
+			spawner.transform.position -= new Vector3 (0, 0, step);
+			PlayerLoop.Step (1f / 60f);
+		}
+	}
+
+	static System.Collections.Generic.List<Transform> Fired (MonoBehaviour spawner)
+	{
+		return Scene.Children (spawner.transform.root).Where (p => p != spawner.transform).ToList ();
+	}
+
+	[Fact]
+	public void T1 ()
+	{
+		Scene.Reset ();
+		Example.Add<NewObstaclePoolerScript> ("Untagged", p => {
+			p.pooledRock = Scene.Marked ("rock");
+			p.pooledTree = Scene.Marked ("tree");
+		});
+		var spawner = Example.Add<ObstacleFireScript> ("Untagged", s => {
+			s.transform.position = new Vector3 (3, 0, 40);
+			s.rotationMin = s.rotationMax = 30;
+			s.repeatRate = 0.5f;
+			s.treeMultiplier = 2;
+		});
+		PlayerLoop.Run (2.05f);
+		Assert.Equal (3, Scene.Copies ("rock").Count);
+		Assert.Equal (5, Scene.Copies ("tree").Count);
+		Assert.All (Placed.all, p => {
+			Assert.Equal (new Vector3 (3, 0, 40), p.transform.position);
+			Assert.Equal (30, p.transform.rotation.eulerAngles.y, 3);
+		});
+	}
+
+	[Fact]
+	public void T2 ()
+	{
+		var spawner = Spawner<RiverWaterFireScript> (10, s => {
+			s.spawnZPosition = 5;
+			s.obstacleSpawnDelay = 0.1f;
+		});
+		Scroll (spawner, 0.5f, 9);
+		Assert.Empty (Fired (spawner));
+		Scroll (spawner, 0.5f, 30);
+		Transform river = Assert.Single (Fired (spawner));
+		Assert.Equal ("pooledRiverWater(Clone)", river.name);
+		Assert.Equal (new Vector3 (1, 0, 5 - 0.5f * 6), river.position);
+		Assert.Equal (270, river.rotation.eulerAngles.x, 3);
+	}
+
+	[Fact]
+	public void T3 ()
+	{
+		var spawner = Spawner<LogFireScript> (10, s => {
+			s.spawnZPositionMin = s.spawnZPositionMax = 5;
+			s.alligatorThreshhold = 1;
+		});
+		Scroll (spawner, 1, 10);
+		Assert.Equal ("pooledRiverLog(Clone)", Assert.Single (Fired (spawner)).name);
+
+		// Past the threshold the river rolls a log or an alligator.
+		PlayerLoop.Run (1f);
+		spawner.transform.position = new Vector3 (1, 0, 10);
+		spawner.enabled = false;
+		spawner.enabled = true;
+		Scroll (spawner, 1, 10);
+		Assert.Equal (1, Scene.Children (spawner.transform.root).Count (p => p.name == "pooledRiverLog(Clone)"));
+		Assert.Matches ("pooledRiver(Log|AlligatorL|AlligatorR)", Fired (spawner).Last ().name);
+		Assert.Equal (2, Fired (spawner).Count);
+	}
+
+	[Fact]
+	public void T4 ()
+	{
+		var spawner = Spawner<BridgeFireScript> (10, s => {
+			s.spawnZPosition = 5;
+			s.reactivateObject = new GameObject ("Canyon");
+		});
+		Scroll (spawner, 1, 10);
+		Assert.Equal ("pooledBridge(Clone)", Assert.Single (Fired (spawner)).name);
+		Assert.Equal (1, spawner.numberOfCanyonSections);
+		PlayerLoop.Run (0.4f);
+		Assert.True (spawner.turnedOffAndOn);
+	}
+
+	[Fact]
+	public void T4_past_the_ramp_threshold_a_narrow_bridge_or_ramp_may_come ()
+	{
+		var spawner = Spawner<BridgeFireScript> (10, s => {
+			s.spawnZPosition = 5;
+			s.reactivateObject = new GameObject ("Canyon");
+			s.numberOfCanyonSections = 7;
+			s.bridgeMin = 2;
+		});
+		Scroll (spawner, 1, 10);
+		Assert.Matches ("pooled(BridgeNarrow|Ramp)", Assert.Single (Fired (spawner)).name);
+	}
+
+	[Fact]
+	public void T5 ()
+	{
+		var spawner = Spawner<MineCartFireScript> (10, s => {
+			s.spawnZPosition = 5;
+			s.dynamiteMineThreshhold = 2;
+		});
+		Scroll (spawner, 1, 10);
+		Transform cart = Assert.Single (Fired (spawner));
+		Assert.Equal ("pooledDesertMineCart(Clone)", cart.name);
+		Assert.Equal (1, spawner.numberOfMines);
+
+		// From the threshold on, a cart or a dynamite cart.
+		PlayerLoop.Run (1f);
+		spawner.transform.position = new Vector3 (1, 0, 10);
+		spawner.enabled = false;
+		spawner.enabled = true;
+		Scroll (spawner, 1, 10);
+		Assert.Equal (2, spawner.numberOfMines);
+		Assert.Matches ("pooledDesert(Dynamite)?MineCart", Fired (spawner).Last ().name);
+	}
+
+	[Theory]
+	[InlineData (0, 4.05f)]
+	[InlineData (1, 0.05f)]
+	public void T6 (int noDelay, float firstRing)
+	{
+		Scene.Reset ();
+		PlayerPrefs.SetInt ("StartUpAnimationDelay", noDelay);
+		Example.Add<NewNuclearRingPoolerScript> ("Untagged", p => p.pooledNuclearRing = Scene.Marked ("ring"));
+		Example.Add<NuclearRingFireScript> ("Untagged", s => s.repeatRate = 1);
+		PlayerLoop.Run (firstRing - 0.1f);
+		Assert.Empty (Scene.Copies ("ring"));
+		PlayerLoop.Run (0.1f);
+		Assert.Single (Scene.Copies ("ring"));
+		PlayerLoop.Run (1f);
+		Assert.Equal (2, Scene.Copies ("ring").Count);
+	}
+
+	[Fact]
+	public void T7 ()
+	{
+		Scene.Reset ();
+		Example.Add<NewBoostArrowPoolerScript> ("Untagged", p => {
+			p.pooledBoostArrow = Scene.Marked ("arrow");
+			p.pooledBoostArrowAmount = 2;
+			p.willGrow = false;
+		});
+		var animation = Example.Add<BoostAnimationScript> ("Untagged", s => s.transform.position = new Vector3 (0, 2, 0));
+		PlayerLoop.Run (0.55f);
+		Assert.Equal (2, Scene.Copies ("arrow").Count);
+		Assert.All (Scene.Copies ("arrow"), a => Assert.Equal (new Vector3 (0, 2, 0), a.transform.position));
+
+		// Both arrows are out and the pool may not grow: the next fires skip until one returns.
+		PlayerLoop.Run (0.5f);
+		Scene.Copies ("arrow") [0].SetActive (false);
+		PlayerLoop.Run (0.5f);
+		Assert.True (Scene.Copies ("arrow") [0].activeSelf);
+	}
+
+	[Fact]
+	public void T12 ()
+	{
+		Scene.Reset ();
+		var ground = new GameObject ("Ground");
+		var reset = Example.Add<ResetEnvironment> ("Untagged", r => r.reactivateObject = ground);
+		PlayerLoop.Run (1f);
+		Assert.False (reset.reactivateToggle);
+
+		reset.enabled = false;
+		reset.enabled = true;
+		Assert.True (reset.reactivateToggle);
+		PlayerLoop.Run (0.55f);
+		Assert.True (reset.turnedOffAndOn);
+		Assert.True (ground.activeSelf);
+		PlayerLoop.Run (1f);
+		Assert.False (reset.reactivateToggle);
+	}
 }
