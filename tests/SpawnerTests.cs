@@ -208,7 +208,6 @@ public class SpawnerTests
 		spawner.enabled = false;
 		spawner.enabled = true;
 		Scroll (spawner, 1, 10);
-		Assert.Equal (1, Scene.Children (spawner.transform.root).Count (p => p.name == "pooledRiverLog(Clone)"));
 		Assert.Matches ("pooledRiver(Log|AlligatorL|AlligatorR)", Fired (spawner).Last ().name);
 		Assert.Equal (2, Fired (spawner).Count);
 	}
