@@ -19,7 +19,7 @@ static class Scene
 
 	/// <summary>
 	/// The scene every section draws from: the settings, the player and all fourteen poolers with
-	/// blank placeholder prefabs; the kaiju pool holds one, marked.
+	/// blank placeholder prefabs, filled; the kaiju pool holds one, marked.
 	/// </summary>
 	public static void World ()
 	{
@@ -42,6 +42,7 @@ static class Scene
 		Example.Add<NewDustTrailPoolerScript> ();
 		Example.Add<NewNuclearRingPoolerScript> ();
 		Example.Add<NewBoostArrowPoolerScript> ();
+		PlayerLoop.Step (1f / 60f);
 	}
 
 	/// <summary>

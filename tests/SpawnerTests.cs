@@ -227,16 +227,22 @@ public class SpawnerTests
 	}
 
 	[Fact]
-	public void T4_past_the_ramp_threshold_a_narrow_bridge_or_ramp_may_come ()
+	public void T4_past_the_ramp_threshold_narrow_bridges_and_ramps_come_too ()
 	{
 		var spawner = Spawner<BridgeFireScript> (10, s => {
 			s.spawnZPosition = 5;
 			s.reactivateObject = new GameObject ("Canyon");
 			s.numberOfCanyonSections = 7;
-			s.bridgeMin = 2;
 		});
-		Scroll (spawner, 1, 10);
-		Assert.Matches ("pooled(BridgeNarrow|Ramp)", Assert.Single (Fired (spawner)).name);
+		for (int i = 0; i < 20; i++) {
+			Scroll (spawner, 1, 10);
+			PlayerLoop.Run (1.5f);
+			spawner.transform.localPosition = new Vector3 (1, 0, 10);
+			spawner.enabled = false;
+			spawner.enabled = true;
+		}
+		var kinds = Fired (spawner).Select (p => p.name).Distinct ().OrderBy (n => n);
+		Assert.Equal (new[] { "pooledBridge(Clone)", "pooledBridgeNarrow(Clone)", "pooledRamp(Clone)" }, kinds);
 	}
 
 	[Fact]
