@@ -66,4 +66,29 @@ public class SectionTests
 		Assert.Equal (section.pos [0], piece.localPosition);
 		Assert.Equal (new Vector3 (270, 0, 0), piece.rotation.eulerAngles);
 	}
+
+	[Fact]
+	public void S1_cabin_band_places_a_cabin_once_past_its_threshold ()
+	{
+		// Every band below the cabin's is empty, and slot rolls of 13 match no piece.
+		ObstacleMultipleShotScript section = Example.BuildScene (s => {
+			s.randomSectionLimit = s.forkSectionLimit = s.treePathLimit = s.blockLimit = 1;
+			s.cabinLimit = 2;
+			s.obstacleLayoutVarMax = 2;
+			s.obstaclePickMin = 13;
+			s.obstaclePickMax = 14;
+			s.pos = Scene.Slots (34);
+		});
+		PlayerLoop.Step (1f / 60f);
+		section.gameObject.SetActive (true);
+		PlayerLoop.Run (2f);
+		Assert.Empty (Scene.Children (section.reactivateObject.transform));
+
+		section.enabled = false;
+		section.enabled = true;
+		PlayerLoop.Run (1f);
+		Transform cabin = Assert.Single (Scene.Children (section.reactivateObject.transform));
+		Assert.Equal ("pooledCabin(Clone)", cabin.name);
+		Assert.False (section.cabinSpawnable);
+	}
 }
