@@ -26,12 +26,6 @@ public class EffectTests
 		return Scene.Child<T> (new GameObject ("Car").transform, new Vector3 (2, 0, 3), set);
 	}
 
-	static void AssertFiredAt (string name, int count, Vector3 position)
-	{
-		Assert.Equal (count, Scene.Copies (name).Count);
-		Assert.All (Scene.Copies (name), c => Assert.Equal (position, c.transform.position));
-	}
-
 	[Fact]
 	public void E1 ()
 	{
@@ -39,7 +33,7 @@ public class EffectTests
 		Example.Add<NewDustTrailPoolerScript> ("Untagged", p => p.pooledDustTrail = Scene.Marked ("dust"));
 		var dust = Effect<DustTrailFireScript> ();
 		PlayerLoop.Run (1.05f);
-		AssertFiredAt ("dust", 3, new Vector3 (2, 0, 3));
+		Scene.AssertFiredAt ("dust", 3, new Vector3 (2, 0, 3));
 
 		// Once the car is gone, the next fire is the last.
 		dust.transform.root.gameObject.SetActive (false);
@@ -53,7 +47,7 @@ public class EffectTests
 		Effects ();
 		Effect<FireTrailScript> ();
 		PlayerLoop.Run (0.55f);
-		AssertFiredAt ("flame", 6, new Vector3 (2, 0, 3));
+		Scene.AssertFiredAt ("flame", 6, new Vector3 (2, 0, 3));
 		PlayerLoop.Run (1f);
 		int fired = Scene.Copies ("flame").Count;
 		Assert.InRange (fired, 10, 11);
@@ -69,7 +63,7 @@ public class EffectTests
 		Effects ();
 		Effect<FireWallParticleEffectFireScript> (f => f.constantFire = constantFire);
 		PlayerLoop.Run (0.55f);
-		AssertFiredAt ("firewall", fired, new Vector3 (2, 0, 3));
+		Scene.AssertFiredAt ("firewall", fired, new Vector3 (2, 0, 3));
 	}
 
 	[Fact]
@@ -78,7 +72,7 @@ public class EffectTests
 		Effects ();
 		Effect<DeathParticleEffectFireScript> ();
 		PlayerLoop.Run (0.05f);
-		AssertFiredAt ("death", 10, new Vector3 (2, 0, 3));
+		Scene.AssertFiredAt ("death", 10, new Vector3 (2, 0, 3));
 		PlayerLoop.Run (2f);
 		Assert.InRange (Scene.Copies ("death").Count, 100, 110);
 		Assert.Equal (Scene.Copies ("death").Count, Scene.Copies ("death").Count (c => c.activeSelf));
@@ -90,7 +84,7 @@ public class EffectTests
 		Effects ();
 		Effect<DynamiteParticleEffectFireScript> (d => d.explodeForThisLong = 0.25f);
 		PlayerLoop.Run (0.05f);
-		AssertFiredAt ("dynamite", 10, new Vector3 (2, 0, 3));
+		Scene.AssertFiredAt ("dynamite", 10, new Vector3 (2, 0, 3));
 		PlayerLoop.Run (1f);
 		Assert.Equal (30, Scene.Copies ("dynamite").Count);
 	}
@@ -104,7 +98,7 @@ public class EffectTests
 		fuse.rootGameObject = fuse.transform.root.gameObject;
 		PlayerLoop.Run (0.05f);
 		// Three fuses in the pool that may not grow: the tick ends at the fourth.
-		AssertFiredAt ("fuse", 3, new Vector3 (2, 0, 3));
+		Scene.AssertFiredAt ("fuse", 3, new Vector3 (2, 0, 3));
 		Scene.Copies ("fuse").ForEach (f => f.SetActive (false));
 		PlayerLoop.Run (0.1f);
 		Assert.All (Scene.Copies ("fuse"), f => Assert.True (f.activeSelf));
@@ -137,7 +131,7 @@ public class EffectTests
 		var effect = Effect<ExplosionEffectBlackFireScript> (e => e.explodeForThisLong = 0.25f);
 		effect.gameObject.SendMessage ("OnTriggerEnter", GameObject.FindWithTag ("Player").AddComponent<Collider> ());
 		PlayerLoop.Run (1f);
-		AssertFiredAt ("black", 3, new Vector3 (0, 0, 7));
+		Scene.AssertFiredAt ("black", 3, new Vector3 (0, 0, 7));
 	}
 
 	[Fact]

@@ -56,12 +56,6 @@ public class OreTests
 		return player;
 	}
 
-	static void AssertFiredAt (string name, int count, Vector3 position)
-	{
-		Assert.Equal (count, Scene.Copies (name).Count);
-		Assert.All (Scene.Copies (name), c => Assert.Equal (position, c.transform.position));
-	}
-
 	[Fact]
 	public void O1 ()
 	{
@@ -75,7 +69,7 @@ public class OreTests
 		PlayerLoop.Run (0.25f);
 		Assert.Equal (3, Scene.Copies ("stream").Count);
 		PlayerLoop.Run (1f);
-		AssertFiredAt ("stream", 3, new Vector3 (1, 2, 3));
+		Scene.AssertFiredAt ("stream", 3, new Vector3 (1, 2, 3));
 	}
 
 	[Fact]
@@ -94,8 +88,8 @@ public class OreTests
 
 		ore.gameObject.SendMessage ("OnTriggerEnter", player.gameObject.AddComponent<Collider> ());
 		PlayerLoop.Run (1f);
-		AssertFiredAt ("stream", 2, new Vector3 (0, 0, 9));
-		AssertFiredAt ("group", 2, new Vector3 (0, 0, 9));
+		Scene.AssertFiredAt ("stream", 2, new Vector3 (0, 0, 9));
+		Scene.AssertFiredAt ("group", 2, new Vector3 (0, 0, 9));
 	}
 
 	[Theory]
@@ -150,7 +144,7 @@ public class OreTests
 			o.fireThisMuchOreMax10 = 4;
 			o.transform.position = new Vector3 (5, 0, 0);
 		});
-		AssertFiredAt ("particle", 4, new Vector3 (5, 0, 0));
+		Scene.AssertFiredAt ("particle", 4, new Vector3 (5, 0, 0));
 	}
 
 	[Fact]
@@ -160,7 +154,7 @@ public class OreTests
 		var fire = Example.Add<OreBurstGroupFire> ("Untagged", o => o.transform.position = new Vector3 (5, 0, 0));
 		fire.enabled = false;
 		fire.enabled = true;
-		AssertFiredAt ("group", 2, new Vector3 (5, 0, 0));
+		Scene.AssertFiredAt ("group", 2, new Vector3 (5, 0, 0));
 	}
 
 	[Fact]
@@ -178,7 +172,7 @@ public class OreTests
 		Assert.Equal (2, Scene.Copies ("large").Count);
 		Assert.True (reward.gameObject.activeSelf);
 		PlayerLoop.Run (1f);
-		AssertFiredAt ("large", 3, new Vector3 (0, 4, 0));
+		Scene.AssertFiredAt ("large", 3, new Vector3 (0, 4, 0));
 		Assert.False (reward.gameObject.activeSelf || counter.activeSelf || button.activeSelf);
 	}
 }

@@ -90,6 +90,13 @@ static class Scene
 		return Placed.all.Where (o => o.name == name + "(Clone)").ToList ();
 	}
 
+	/// <summary>That many copies of a marked prefab have been enabled, all at that position.</summary>
+	public static void AssertFiredAt (string name, int count, Vector3 position)
+	{
+		Xunit.Assert.Equal (count, Copies (name).Count);
+		Xunit.Assert.All (Copies (name), c => Xunit.Assert.Equal (position, c.transform.position));
+	}
+
 	/// <summary>Builds a component's object as the inspector would, under a parent, then activates it.</summary>
 	public static T Child<T> (Transform parent, Vector3 localPosition, Action<T> set = null) where T : MonoBehaviour, new()
 	{
