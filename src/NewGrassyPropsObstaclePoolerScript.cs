@@ -19,7 +19,7 @@ public partial class NewGrassyPropsObstaclePoolerScript : MonoBehaviour
     public List<GameObject> pooledObstaclesList = new List<GameObject>();
     void PopulatePropPooled012()
     {
-        // A zero or negative amount leaves the pool empty, so its getter always returns null.
+        // A zero or negative amount leaves the pool empty.
         for (int i = 0; i < amountOfObstacle; i++)
         {
             // Clones start at the spawn point with identity rotation and no parent. The spawner
