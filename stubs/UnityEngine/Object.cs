@@ -27,7 +27,7 @@ namespace UnityEngine
 
 		static Object Copy (Object original, Vector3? position, Quaternion? rotation)
 		{
-			GameObject source = original as GameObject ?? ((Component)original).gameObject;
+			var source = (GameObject)original;
 			var map = new Dictionary<object, object> ();
 			GameObject copy = source.CopyHierarchy (map);
 			copy.name = source.name + "(Clone)";
@@ -40,7 +40,7 @@ namespace UnityEngine
 				copy.transform.rotation = rotation ?? source.transform.rotation;
 			if (copy.activeSelf)
 				copy.Activate ();
-			return original is GameObject ? copy : (Object)map [original];
+			return copy;
 		}
 	}
 
