@@ -1028,7 +1028,7 @@ public class ObstacleMultipleShotScript : MonoBehaviour {
 			}
 		}
 
-		if (obstacleVar[11] >= flatRockVarMin && obstacleVar[11] < flatRockVarMax && whichAlternate == 1) {
+		if (obstacleVar[11] >= flatRockVarMin && obstacleVar[11] < flatRockVarMax) {
 			GameObject obstacle = NewGrassyPropsObstaclePoolerScript.currentObstacle.GetPooledPropGroup001 ();
 			if (obstacle != null) {
 				obstacle.transform.parent = reactivateObject.transform;

@@ -65,19 +65,21 @@ public class PathMakerScript : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// Lays one piece where the maker now is, at nextXPosition, and rolls the x of the next one.
-	/// The next piece waits until the maker has moved zDistanceBeforeNext from here.
+	/// Lays one piece at nextXPosition, zDistanceBeforeNext on from the last one (the first that far
+	/// from where the maker was enabled), and rolls the x of the next one. A call that Update queued
+	/// before the maker reached that place, as it does each frame until a piece is laid, lays nothing.
 	/// </summary>
 	void FirePathPiece () {
 
-		if (canFire == false) return;
-		lastZPosition = transform.position.z;
+		if (canFire == false || numberOfPiecesFired >= zLengthOfPath) return;
+		if (transform.position.z > lastZPosition - zDistanceBeforeNext) return;
+		lastZPosition -= zDistanceBeforeNext;
 		GameObject piece = NewPathObstaclePoolerScript.currentObstacle.GetPooledPathPiece ();
 		if (piece == null) return;
 
 		transform.position = new Vector3 (nextXPosition, transform.position.y, transform.position.z);
 		piece.transform.parent = transform.root;
-		piece.transform.position = transform.position;
+		piece.transform.position = new Vector3 (nextXPosition, transform.position.y, lastZPosition);
 		piece.SetActive (true);
 		numberOfPiecesFired++;
 		previousXPosition = nextXPosition;

@@ -18,18 +18,20 @@ public class SectionTests
 		return section;
 	}
 
-	[Fact]
-	public void S1 ()
+	[Theory]
+	[InlineData (1, "pooledRock")]
+	[InlineData (8, "pooledPropGroup001")]
+	public void S1 (int pick, string piece)
 	{
-		// Layout 1 is a randomized section; every slot rolls 1, a rock.
-		ObstacleMultipleShotScript section = Grassy (1, 1);
+		// Layout 1 is a randomized section; every slot rolls the same: 1 a rock, 8 a flat rock.
+		ObstacleMultipleShotScript section = Grassy (1, pick);
 		PlayerLoop.Run (0.45f);
 		Assert.Empty (Scene.Children (section.reactivateObject.transform));
 
 		PlayerLoop.Run (0.1f);
 		var pieces = Scene.Children (section.reactivateObject.transform);
 		Assert.Equal (33, pieces.Count);
-		Assert.All (pieces, p => Assert.StartsWith ("pooledRock", p.name));
+		Assert.All (pieces, p => Assert.StartsWith (piece, p.name));
 		Assert.Equal (section.pos.Skip (1), pieces.Select (p => p.localPosition).OrderBy (v => v.x));
 		Assert.Equal (1, section.numberOfGrassySections);
 	}

@@ -86,35 +86,43 @@ public class SpawnerTests
 		Assert.Equal (3, maker.numberOfPiecesFired);
 	}
 
-	[Fact]
-	public void T8 ()
+	[Theory]
+	[InlineData (4)]
+	[InlineData (0)]
+	public void T8 (int length)
 	{
 		Scene.Reset ();
+		Random.InitState (8);
 		Example.Add<NewPathObstaclePoolerScript> ("Untagged", p => p.pooledPathPiece = Scene.Marked ("FirePathPiece"));
 		var level = new GameObject ("Level");
 		PathMakerScript maker = Scene.Child<PathMakerScript> (level.transform, new Vector3 (0, 0, 20), m => {
-			m.minLengthOfPath = 4;
-			m.maxLengthOfPath = 5;
+			m.minLengthOfPath = length;
+			m.maxLengthOfPath = length + 1;
 			m.minXStartingPosition = m.maxXStartingPosition = 1;
 			m.leftRightMovement = 2;
+			m.delay = 0.1f;
 		});
 		PlayerLoop.Run (0.5f);
 		Assert.Empty (Scene.Copies ("FirePathPiece"));
 
-		// The maker scrolls 0.25 a frame, so a piece falls due every sixth frame.
+		// The maker scrolls 0.25 a frame: a piece falls due every sixth frame, and each frame
+		// until the delayed call lays it queues another.
 		for (int frame = 0; frame < 60; frame++) {
 			maker.transform.position -= new Vector3 (0, 0, 0.25f);
 			PlayerLoop.Step (1f / 60f);
 		}
 		var pieces = Scene.Copies ("FirePathPiece");
-		Assert.Equal (4, pieces.Count);
+		Assert.Equal (length, pieces.Count);
 		Assert.All (pieces, p => Assert.Same (level.transform, p.transform.parent));
+		if (length == 0)
+			return;
 		Assert.Equal (new Vector3 (1, 0, 18.5f), pieces [0].transform.position);
-		for (int i = 1; i < pieces.Count; i++) {
-			Assert.Equal (1.5f, pieces [i - 1].transform.localPosition.z - pieces [i].transform.localPosition.z, 3);
-			float offset = pieces [i].transform.position.x - pieces [i - 1].transform.position.x;
-			Assert.Contains (System.Math.Round (offset, 3), new[] { 0, -2.0, 2.0 });
-		}
+		var steps = pieces.Skip (1).Select ((p, i) => p.transform.position - pieces [i].transform.position).ToList ();
+		Assert.All (steps, step => {
+			Assert.Equal (-1.5f, step.z, 3);
+			Assert.Contains (System.Math.Round (step.x, 3), new[] { 0, -2.0, 2.0 });
+		});
+		Assert.Contains (steps, step => step.x != 0);
 	}
 
 	[Fact]
