@@ -52,6 +52,13 @@ public class BeachPoolMakerLocalScript : MonoBehaviour {
 			
 	}
 
+	void OnDisable () {
+
+		// Ends the path; the next enable starts a new one.
+		CancelInvoke ("FireBeachWaterPiece");
+
+	}
+
 	/// <summary>
 	/// Lays one water piece of the path at the maker's next place, then steps on and invokes itself
 	/// again until zLengthOfPath pieces are laid.

@@ -53,6 +53,7 @@ public class SpawnerTests
 	public void T10 ()
 	{
 		Scene.Reset ();
+		Random.InitState (10);
 		Example.Add<NewBeachPoolObstaclePoolerScript> ("Untagged", p => p.pooledBeachWaterPiece = Scene.Marked ("FireBeachWaterPiece"));
 		var beach = new GameObject ("Beach");
 		BeachPoolMakerLocalScript maker = Scene.Child<BeachPoolMakerLocalScript> (beach.transform, new Vector3 (-3, 0, 0), m => {
@@ -65,6 +66,23 @@ public class SpawnerTests
 		var pieces = Scene.Copies ("FireBeachWaterPiece");
 		Assert.Equal (8, pieces.Count);
 		Assert.Equal (new Vector3 (-3, 0, 0), pieces [0].transform.localPosition);
+		AssertPath (pieces, 1.5f, 0.5f);
+
+		// Switched off after two pieces, the path ends; switched on, one new path starts where the
+		// maker now sits, on the last piece laid.
+		maker.gameObject.SetActive (false);
+		maker.gameObject.SetActive (true);
+		PlayerLoop.Step (1f / 60f);
+		PlayerLoop.Step (1f / 60f);
+		maker.gameObject.SetActive (false);
+		PlayerLoop.Run (0.5f);
+		Assert.Equal (10, Scene.Copies ("FireBeachWaterPiece").Count);
+
+		maker.gameObject.SetActive (true);
+		PlayerLoop.Run (1f);
+		pieces = Scene.Copies ("FireBeachWaterPiece").Skip (10).ToList ();
+		Assert.Equal (8, pieces.Count);
+		Assert.Equal (Scene.Copies ("FireBeachWaterPiece") [9].transform.position, pieces [0].transform.position);
 		AssertPath (pieces, 1.5f, 0.5f);
 	}
 
