@@ -649,26 +649,37 @@ public partial class NewGrassyPropsObstaclePoolerScript : MonoBehaviour {
 		}
 
 		// Method suffixes 012 to 021 pair with the other piece's field sets: 012 uses the
-		// unsuffixed fields, 013 the ones ending in 1, and so on up to 021 with 9.
+		// unsuffixed fields, 013 the ones ending in 1, and so on up to 021 with 9. Each set's copies
+		// join the pool of the same number, so GetPooledPropObject012 to 021 hand them out too.
 		PopulatePropPooled012();
+		pooledPropObject012s.AddRange(pooledObstaclesList);
 
 		PopulatePropPooled013();
+		pooledPropObject013s.AddRange(pooledObstaclesList1);
 
 		PopulatePropPooled014();
+		pooledPropObject014s.AddRange(pooledObstaclesList2);
 
 		PopulatePropPooled015();
+		pooledPropObject015s.AddRange(pooledObstaclesList3);
 
 		PopulatePropPooled016();
+		pooledPropObject016s.AddRange(pooledObstaclesList4);
 
 		PopulatePropPooled017();
+		pooledPropObject017s.AddRange(pooledObstaclesList5);
 
 		PopulatePropPooled018();
+		pooledPropObject018s.AddRange(pooledObstaclesList6);
 
 		PopulatePropPooled019();
+		pooledPropObject019s.AddRange(pooledObstaclesList7);
 
 		PopulatePropPooled020();
+		pooledPropObject020s.AddRange(pooledObstaclesList8);
 
 		PopulatePropPooled021();
+		pooledPropObject021s.AddRange(pooledObstaclesList9);
 	}
 
 

@@ -2,8 +2,9 @@ using System.Collections.Generic;
 using UnityEngine;
 
 /// <summary>
-/// Holds ten separate pools of inactive clones, each filled once in Start. A piece counts as free
-/// only while it is inactive in the hierarchy. Nothing here takes pieces back, so deactivating a
+/// Holds ten more sets of inactive clones, each filled once in Start and joined there to the pool
+/// that GetPooledPropObject012 to 021 hand out: the unsuffixed fields to 012, those ending in 1 to
+/// 013, and so on up to 9 to 021. A piece counts as free only while it is inactive in the hierarchy. Nothing here takes pieces back, so deactivating a
 /// piece elsewhere is what returns it to its pool.
 /// </summary>
 public partial class NewGrassyPropsObstaclePoolerScript : MonoBehaviour
@@ -11,7 +12,8 @@ public partial class NewGrassyPropsObstaclePoolerScript : MonoBehaviour
 
     /// <summary>
     /// For each pool, spawnPoint gives the starting position, obstacle the prefab and
-    /// amountOfObstacle the fixed capacity. A pool never grows after Start.
+    /// amountOfObstacle the number of copies. A set never grows after Start; a getter that may grow
+    /// adds copies of the other piece's prefab of its number.
     /// </summary>
     public Transform spawnPoint;
     public GameObject obstacle;

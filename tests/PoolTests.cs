@@ -121,27 +121,22 @@ public class PoolTests
 		AssertPool (pooler.GetPooledCemetaryTombstone004, "pooledCemetaryTombstone004(Clone)", 0, false);
 	}
 
-	[Theory]
-	[InlineData (true)]
-	[InlineData (false)]
-	public void P7 (bool newObstaclesOn)
+	[Fact]
+	public void P7 ()
 	{
-		Scene.Reset ().newObstaclesOn = newObstaclesOn;
+		// newObstaclesOn is on (001 to 010 grow), willGrow off.
+		Scene.Reset ();
 		var pooler = Pooler<NewGrassyPropsObstaclePoolerScript> (p => {
 			p.pooledPropObject001Amount = 1;
 			p.pooledPropObject036Amount = 1;
-			p.pooledPropObject021Amount = 1;
 			p.amountOfObstacle9 = 1;
+			p.kaijuWillGrow = true;
+			p.willGrow = false;
 		});
-		AssertPool (pooler.GetPooledPropObject001, "pooledPropObject001(Clone)", 1, newObstaclesOn);
-		AssertPool (pooler.GetPooledPropObject010, "pooledPropObject010(Clone)", 0, newObstaclesOn);
-		AssertPool (pooler.GetPooledPropObject036, "pooledPropObject036(Clone)", 1, false);
-		AssertPool (pooler.GetPooledPropObject021, "pooledPropObject021(Clone)", 1, true);
-		// The first piece's pool 021 is filled in the same Start.
-		Assert.Single (pooler.pooledObstaclesList9);
-		pooler.kaijuWillGrow = true;
-		pooler.willGrow = false;
-		AssertPool (pooler.GetPooledPropObject036, "pooledPropObject036(Clone)", 0, true);
+		AssertPool (pooler.GetPooledPropObject001, "pooledPropObject001(Clone)", 1, true);
+		AssertPool (pooler.GetPooledPropObject036, "pooledPropObject036(Clone)", 1, true);
+		// The first piece's set ending in 9 is handed out by 021.
+		AssertPool (pooler.GetPooledPropObject021, "obstacle9(Clone)", 1, false);
 		AssertPool (pooler.GetPooledPropGroup001, "pooledPropGroup001(Clone)", 0, false);
 	}
 

@@ -13,7 +13,13 @@ public class SpawnPointSectionTests
 	[Fact]
 	public void S8 ()
 	{
+		// Houses come from the first pooler piece's sets while the pools may not grow.
 		Scene.World ();
+		Example.Add<NewGrassyPropsObstaclePoolerScript> ("Untagged", p => {
+			p.willGrow = false;
+			p.amountOfObstacle = p.amountOfObstacle1 = p.amountOfObstacle2 = p.amountOfObstacle3 = p.amountOfObstacle4 = 4;
+			p.amountOfObstacle5 = p.amountOfObstacle6 = p.amountOfObstacle7 = p.amountOfObstacle8 = p.amountOfObstacle9 = 4;
+		});
 		Transform[] points = Scene.Points (7);
 		var section = Scene.Section<HouseMultipleShotScript> (s => {
 			s.spawnPoints = points;
@@ -23,12 +29,12 @@ public class SpawnPointSectionTests
 		});
 		Transform root = section.transform.root;
 		PlayerLoop.Run (0.1f);
-		Assert.Single (Scene.Standing (root, "pooledPropObject"));
+		Assert.Single (Scene.Standing (root, "obstacle"));
 		PlayerLoop.Step (1f / 60f);
-		Assert.Equal (2, Scene.Standing (root, "pooledPropObject").Count);
+		Assert.Equal (2, Scene.Standing (root, "obstacle").Count);
 		PlayerLoop.Run (0.5f);
-		Assert.Equal (Points (points, 1, 4), Scene.Standing (root, "pooledPropObject"));
-		Assert.All (Scene.Children (root).Skip (1), h => Assert.Matches (@"pooledPropObject0(1[2-9]|2[01])\(Clone\)", h.name));
+		Assert.Equal (Points (points, 1, 4), Scene.Standing (root, "obstacle"));
+		Assert.All (Scene.Children (root).Skip (1), h => Assert.Matches (@"^obstacle\d?\(Clone\)$", h.name));
 	}
 
 	[Fact]
