@@ -9,10 +9,11 @@ using UnityEngine;
 /// <summary>Test helpers over the start's scene builders (example/Example.cs).</summary>
 static class Scene
 {
-	/// <summary>An empty scene with the effects settings, all flags on.</summary>
+	/// <summary>An empty scene with the effects settings, all flags on, and rolls seeded.</summary>
 	public static EffectsStatus Reset ()
 	{
 		PlayerLoop.Reset ();
+		UnityEngine.Random.InitState (1);
 		Placed.all.Clear ();
 		return Example.Add<EffectsStatus> ("framerateAndEffectsPerDeviceObject");
 	}
@@ -143,5 +144,21 @@ public class Placed : MonoBehaviour
 	{
 		if (!all.Contains (gameObject))
 			all.Add (gameObject);
+	}
+}
+
+/// <summary>Put on an object that a script switches off and on: counts each switch.</summary>
+public class Toggled : MonoBehaviour
+{
+	public int offs, ons;
+
+	void OnDisable ()
+	{
+		offs++;
+	}
+
+	void OnEnable ()
+	{
+		ons++;
 	}
 }

@@ -40,8 +40,9 @@ public class SectionTests
 	public void S1_guard_holds_a_second_after_the_section_then_counts_the_next()
 	{
 		ObstacleMultipleShotScript section = Grassy (1, 1);
+		Toggled stretch = section.reactivateObject.AddComponent<Toggled> ();
 		PlayerLoop.Run (1f);
-		Assert.True (section.turnedOffAndOn);
+		Assert.Equal ((1, 2), (stretch.offs, stretch.ons));
 
 		section.enabled = false;
 		section.enabled = true;

@@ -15,6 +15,7 @@ public class SpawnerTests
 			if (i == 1 || pieces [i - 1].transform.localPosition.x != pieces [System.Math.Max (0, i - 2)].transform.localPosition.x)
 				Assert.Equal (0, offset.x, 3);
 		}
+		Assert.Contains (pieces.Skip (1), p => p.transform.localPosition.x != pieces [0].transform.localPosition.x);
 	}
 
 	[Fact]
@@ -53,7 +54,6 @@ public class SpawnerTests
 	public void T10 ()
 	{
 		Scene.Reset ();
-		Random.InitState (10);
 		Example.Add<NewBeachPoolObstaclePoolerScript> ("Untagged", p => p.pooledBeachWaterPiece = Scene.Marked ("FireBeachWaterPiece"));
 		var beach = new GameObject ("Beach");
 		BeachPoolMakerLocalScript maker = Scene.Child<BeachPoolMakerLocalScript> (beach.transform, new Vector3 (-3, 0, 0), m => {
@@ -110,7 +110,6 @@ public class SpawnerTests
 	public void T8 (int length)
 	{
 		Scene.Reset ();
-		Random.InitState (8);
 		Example.Add<NewPathObstaclePoolerScript> ("Untagged", p => p.pooledPathPiece = Scene.Marked ("FirePathPiece"));
 		var level = new GameObject ("Level");
 		PathMakerScript maker = Scene.Child<PathMakerScript> (level.transform, new Vector3 (0, 0, 20), m => {
@@ -245,11 +244,12 @@ public class SpawnerTests
 			s.spawnZPosition = 5;
 			s.reactivateObject = new GameObject ("Canyon");
 		});
+		Toggled canyon = spawner.reactivateObject.AddComponent<Toggled> ();
 		Scroll (spawner, 1, 10);
 		Assert.Equal ("pooledBridge(Clone)", Assert.Single (Fired (spawner)).name);
 		Assert.Equal (1, spawner.numberOfCanyonSections);
 		PlayerLoop.Run (0.4f);
-		Assert.True (spawner.turnedOffAndOn);
+		Assert.Equal ((1, 2), (canyon.offs, canyon.ons));
 	}
 
 	[Fact]
@@ -335,17 +335,19 @@ public class SpawnerTests
 	public void T12 ()
 	{
 		Scene.Reset ();
-		var ground = new GameObject ("Ground");
-		var reset = Example.Add<ResetEnvironment> ("Untagged", r => r.reactivateObject = ground);
+		Toggled ground = new GameObject ("Ground").AddComponent<Toggled> ();
+		var reset = Example.Add<ResetEnvironment> ("Untagged", r => r.reactivateObject = ground.gameObject);
 		PlayerLoop.Run (1f);
 		Assert.False (reset.reactivateToggle);
 
 		reset.enabled = false;
 		reset.enabled = true;
 		Assert.True (reset.reactivateToggle);
-		PlayerLoop.Run (0.55f);
-		Assert.True (reset.turnedOffAndOn);
-		Assert.True (ground.activeSelf);
+		PlayerLoop.Run (0.45f);
+		Assert.Equal ((0, 1), (ground.offs, ground.ons));
+		PlayerLoop.Run (0.1f);
+		Assert.Equal ((1, 2), (ground.offs, ground.ons));
+		Assert.True (ground.gameObject.activeSelf);
 		PlayerLoop.Run (1f);
 		Assert.False (reset.reactivateToggle);
 	}
