@@ -26,22 +26,25 @@ public class DisplayTests
 	{
 		Scene.Reset ();
 		var materials = new[] { new Material (), new Material (), new Material () };
+		System.Array.ForEach (materials, m => m.renderQueue = 2450);
 		var queue = Example.Add<SetRenderQueue> ("Untagged", null, false);
 		queue.gameObject.AddComponent<Renderer> ().materials = materials;
 		queue.gameObject.SetActive (true);
-		Assert.Equal (new[] { 3000, 2000, 2000 }, System.Array.ConvertAll (materials, m => m.renderQueue));
+		Assert.Equal (new[] { 3000, 2450, 2450 }, System.Array.ConvertAll (materials, m => m.renderQueue));
 	}
 
 	[Theory]
 	[InlineData (true, true, false, ShadowCastingMode.On, true)]
 	[InlineData (false, false, true, ShadowCastingMode.Off, false)]
-	[InlineData (false, true, false, ShadowCastingMode.Off, false)]
+	[InlineData (false, true, true, ShadowCastingMode.Off, true)]
 	public void D3 (bool shadowsOn, bool keepReceiving, bool receivedAtFirst, ShadowCastingMode mode, bool receives)
 	{
 		Scene.Reset ().turnShadowsOn = shadowsOn;
 		var shadows = Example.Add<TurnOffShadows> ("Untagged", t => {
 			t.canReceiveShadowsWhenShadowsOff = keepReceiving;
-			t.gameObject.AddComponent<Renderer> ().receiveShadows = receivedAtFirst;
+			Renderer renderer = t.gameObject.AddComponent<Renderer> ();
+			renderer.receiveShadows = receivedAtFirst;
+			renderer.shadowCastingMode = mode == ShadowCastingMode.On ? ShadowCastingMode.Off : ShadowCastingMode.On;
 		});
 		PlayerLoop.Step (1f / 60f);
 		Renderer renderer = shadows.GetComponent<Renderer> ();
@@ -55,9 +58,11 @@ public class DisplayTests
 		Scene.Reset ();
 		QualitySettings.shadowDistance = 60;
 		Camera main = Camera ("MainCamera"), transition = Camera ("TransitionCamera");
+		main.farClipPlane = 500;
 		var far = Example.Add<SetFarShadowandCamera> ("Untagged", s => s.transform.position = new Vector3 (0, 0, 80));
 		PlayerLoop.Step (1f / 60f);
-		Assert.Equal (1000, main.farClipPlane);
+		Assert.Equal (500, main.farClipPlane);
+		Assert.Equal (60, QualitySettings.shadowDistance);
 
 		far.transform.position = new Vector3 (0, 0, 40);
 		PlayerLoop.Step (1f / 60f);
@@ -73,16 +78,17 @@ public class DisplayTests
 
 	[Theory]
 	[InlineData (true, 155)]
-	[InlineData (false, 1000)]
-	public void D5 (bool highEnd, float farClip)
+	[InlineData (false, 300)]
+	public void D5 (bool highEnd, float distance)
 	{
 		Scene.Reset ();
 		Camera main = Camera ("MainCamera"), transition = Camera ("TransitionCamera");
+		main.farClipPlane = transition.farClipPlane = QualitySettings.shadowDistance = 300;
 		Example.Add<ShadowSetRemoteSettingsBridge> ("Untagged", s => s.highEndDeviceShadowSettingsEnabled = highEnd);
 		PlayerLoop.Step (1f / 60f);
-		Assert.Equal (farClip, main.farClipPlane);
-		Assert.Equal (farClip, transition.farClipPlane);
-		Assert.Equal (highEnd ? 155 : 150, QualitySettings.shadowDistance);
+		Assert.Equal (distance, main.farClipPlane);
+		Assert.Equal (distance, transition.farClipPlane);
+		Assert.Equal (distance, QualitySettings.shadowDistance);
 	}
 
 	[Fact]

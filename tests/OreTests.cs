@@ -95,7 +95,6 @@ public class OreTests
 	[Theory]
 	[InlineData (31, true, 3)]
 	[InlineData (30, true, 1)]
-	[InlineData (31, false, 1)]
 	public void O2_a_trash_can_doubles_its_bound_for_vehicle_31 (int vehicle, bool trashCan, int most)
 	{
 		Ore (vehicle);

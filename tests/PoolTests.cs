@@ -35,21 +35,28 @@ public class PoolTests
 		return pooler;
 	}
 
+	[Fact]
+	public void P1 ()
+	{
+		Scene.Reset ();
+		var pooler = Pooler<NewObstaclePoolerScript> (p => p.pooledRockAmount = 2);
+		AssertPool (pooler.GetPooledRock, "pooledRock(Clone)", 2, true);
+		AssertPool (pooler.GetPooledTree, "pooledTree(Clone)", 20, true);
+		AssertPool (pooler.GetPooledBridge, "pooledBridge(Clone)", 1, true);
+		AssertPool (pooler.GetPooledCabin, "pooledCabin(Clone)", 1, false);
+		AssertPool (pooler.GetPooledBurntCabin, "pooledBurntCabin(Clone)", 1, false);
+	}
+
 	[Theory]
-	[InlineData (0, "pooledRock(Clone)", "pooledTree(Clone)", "pooledBridge(Clone)")]
 	[InlineData (14, "threeSkullPileObject(Clone)", "alternateTree2(Clone)", "pooledBridge(Clone)")]
 	[InlineData (25, "pooledRock(Clone)", "alternateTree3(Clone)", "rainbowBridge(Clone)")]
 	[InlineData (27, "pooledRock(Clone)", "christmasTree(Clone)", "pooledBridge(Clone)")]
-	public void P1 (int vehicle, string rock, string tree, string bridge)
+	public void P1_the_active_vehicle_swaps_rock_tree_and_bridge (int vehicle, string rock, string tree, string bridge)
 	{
 		Scene.Reset ();
 		PlayerPrefs.SetInt ("Active Vehicle", vehicle);
-		var pooler = Pooler<NewObstaclePoolerScript> (p => p.pooledRockAmount = 2);
-		AssertPool (pooler.GetPooledRock, rock, 2, true);
-		AssertPool (pooler.GetPooledTree, tree, 20, true);
-		AssertPool (pooler.GetPooledBridge, bridge, 1, true);
-		AssertPool (pooler.GetPooledCabin, "pooledCabin(Clone)", 1, false);
-		AssertPool (pooler.GetPooledBurntCabin, "pooledBurntCabin(Clone)", 1, false);
+		var pooler = Pooler<NewObstaclePoolerScript> ();
+		Assert.Equal (new[] { rock, tree, bridge }, new[] { pooler.GetPooledRock ().name, pooler.GetPooledTree ().name, pooler.GetPooledBridge ().name });
 	}
 
 	[Fact]

@@ -202,13 +202,16 @@ public class SpawnPointSectionTests
 	}
 
 	[Theory]
-	[InlineData (1, "pooledRock(Clone)")]
-	[InlineData (4, "pooledTree(Clone)")]
-	[InlineData (7, null)]
-	public void S18 (int roll, string piece)
+	[InlineData (1, 1, 0)]
+	[InlineData (4, 0, 1)]
+	[InlineData (7, 0, 0)]
+	public void S18 (int roll, int rocks, int trees)
 	{
-		Scene.World ();
-		var pooler = NewObstaclePoolerScript.currentObstacle;
+		Scene.Reset ();
+		Example.Add<NewObstaclePoolerScript> ("Untagged", p => {
+			p.pooledRock = Scene.Marked ("rock");
+			p.pooledTree = Scene.Marked ("tree");
+		});
 		var section = Scene.Section<ObstacleOneShotScript> (s => {
 			s.obstacleVarMin = roll;
 			s.obstacleVarMax = roll + 1;
@@ -219,12 +222,9 @@ public class SpawnPointSectionTests
 		section.enabled = false;
 		section.enabled = true;
 		PlayerLoop.Run (0.45f);
-		GameObject rock = pooler.GetPooledRock (), tree = pooler.GetPooledTree ();
-		Assert.True (rock != null && tree != null);
+		Assert.Empty (Placed.all);
 		PlayerLoop.Run (0.1f);
-		GameObject fired = piece == "pooledRock(Clone)" ? rock : tree;
-		Assert.Equal (piece != null, fired.activeSelf);
-		if (piece != null)
-			Assert.Equal (new Vector3 (2, 0, 0.5f), fired.transform.position);
+		Scene.AssertFiredAt ("rock", rocks, new Vector3 (2, 0, 0.5f));
+		Scene.AssertFiredAt ("tree", trees, new Vector3 (2, 0, 0.5f));
 	}
 }

@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
 using UnityEngine;
 using Xunit;
 
@@ -6,17 +9,24 @@ public class StartTests
 	[Fact]
 	public void X1 ()
 	{
-		ObstacleMultipleShotScript section = Example.BuildScene ();
-		PlayerLoop.Step (1f / 60f);
-		section.gameObject.SetActive (true);
-		PlayerLoop.Run (1f);
+		Random.InitState (1);
+		string[] lines = Scene.Output (Example.Main).Split ('\n').Select (l => l.TrimEnd ('\r')).ToArray ();
 
-		var pieces = Scene.Children (section.reactivateObject.transform);
-		Assert.NotEmpty (pieces);
-		Assert.All (pieces, piece => {
-			Assert.True (piece.gameObject.activeInHierarchy);
-			Assert.Contains (piece.localPosition, section.pos);
-		});
-		Assert.Equal (1, section.numberOfGrassySections);
+		// The start's slots, as it prints them.
+		var slots = Enumerable.Range (0, 34).Select (i => new Vector3 ((i % 3 - 1) * 3f, 0f, i / 3 * 4f).ToString ()).ToList ();
+		var stretches = new List<List<string>> ();
+		foreach (string line in lines) {
+			if (line.StartsWith ("Stretch ")) {
+				Assert.Equal ("Stretch " + (stretches.Count + 1) + ":", line);
+				stretches.Add (new List<string> ());
+			} else if (line.StartsWith ("  ")) {
+				Match piece = Regex.Match (line, @"^  (pooled\w+\(Clone\)|GrassyFork) at (\(.*\))$");
+				Assert.True (piece.Success, line);
+				Assert.Contains (piece.Groups [2].Value, slots);
+				stretches.Last ().Add (piece.Groups [1].Value);
+			}
+		}
+		Assert.Equal (4, stretches.Count);
+		Assert.All (stretches, Assert.NotEmpty);
 	}
 }
