@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: Behaviour and MonoBehaviour, with their messages and invokes (shared/ENGINE.md).
+// Stand-in for the Unity engine: Behaviour and MonoBehaviour, with their messages and invokes.
 using System.Collections.Generic;
 
 namespace UnityEngine

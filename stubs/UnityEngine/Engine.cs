@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: time, settings, input, screen, rendering, GUI and the log (shared/ENGINE.md).
+// Stand-in for the Unity engine: time, settings, input, screen, rendering, GUI and the log.
 using System;
 using System.Collections.Generic;
 
@@ -141,7 +141,7 @@ namespace UnityEngine
 		public Color (float r, float g, float b, float a) { this.r = r; this.g = g; this.b = b; this.a = a; }
 	}
 
-	public enum TextAnchor { UpperLeft, UpperCenter, UpperRight, MiddleLeft, MiddleCenter, MiddleRight, LowerLeft, LowerCenter, LowerRight }
+	public enum TextAnchor { UpperLeft }
 
 	public class GUIStyleState
 	{

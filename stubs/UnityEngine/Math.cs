@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: Vector3, Quaternion, Mathf and Random, as shared/ENGINE.md describes them.
+// Stand-in for the Unity engine: Vector3, Quaternion, Mathf and Random.
 using System;
 
 namespace UnityEngine

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: Object, GameObject, Component and Transform, as shared/ENGINE.md describes them.
+// Stand-in for the Unity engine: Object, GameObject, Component and Transform.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -12,8 +12,6 @@ namespace UnityEngine
 		string objectName = "";
 
 		public virtual string name { get { return objectName; } set { objectName = value; } }
-
-		public override string ToString () { return name; }
 
 		public static Object Instantiate (Object original)
 		{
@@ -185,7 +183,7 @@ namespace UnityEngine
 		public GameObject gameObject { get { return owner; } }
 		public Transform transform { get { return owner.transform; } }
 		public string tag { get { return owner.tag; } set { owner.tag = value; } }
-		public override string name { get { return owner.name; } set { owner.name = value; } }
+		public override string name { get { return owner.name; } }
 
 		public T GetComponent<T> () { return owner.GetComponent<T> (); }
 
