@@ -7,6 +7,7 @@ using UnityEngine;
 /// claim an object by activating it and hand it back by deactivating it. Entries must be
 /// deactivated, never destroyed. The lists keep every copy for the life of this component, and each
 /// scan reads activeInHierarchy on every entry, which throws for a destroyed object.
+/// Lists 012 to 021 also take the copies of the other piece's sets.
 /// </summary>
 public partial class NewGrassyPropsObstaclePoolerScript : MonoBehaviour {
 
