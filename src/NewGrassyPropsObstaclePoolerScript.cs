@@ -4,7 +4,8 @@ using UnityEngine;
 /// <summary>
 /// Holds ten more sets of inactive clones, each filled once in Start and joined there to the pool
 /// that GetPooledPropObject012 to 021 hand out: the unsuffixed fields to 012, those ending in 1 to
-/// 013, and so on up to 9 to 021. A piece counts as free only while it is inactive in the hierarchy. Nothing here takes pieces back, so deactivating a
+/// 013, and so on up to 9 to 021. A piece counts as free
+/// only while it is inactive in the hierarchy. Nothing here takes pieces back, so deactivating a
 /// piece elsewhere is what returns it to its pool.
 /// </summary>
 public partial class NewGrassyPropsObstaclePoolerScript : MonoBehaviour

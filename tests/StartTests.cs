@@ -9,11 +9,11 @@ public class StartTests
 	[Fact]
 	public void X1 ()
 	{
+		// The start's slots, as it prints them.
+		var slots = Example.BuildScene ().pos.Select (slot => slot.ToString ()).ToList ();
 		Random.InitState (1);
 		string[] lines = Scene.Output (Example.Main).Split ('\n').Select (l => l.TrimEnd ('\r')).ToArray ();
 
-		// The start's slots, as it prints them.
-		var slots = Enumerable.Range (0, 34).Select (i => new Vector3 ((i % 3 - 1) * 3f, 0f, i / 3 * 4f).ToString ()).ToList ();
 		var stretches = new List<List<string>> ();
 		foreach (string line in lines) {
 			if (line.StartsWith ("Stretch ")) {
