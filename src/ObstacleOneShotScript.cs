@@ -48,7 +48,7 @@ public class ObstacleOneShotScript : MonoBehaviour {
 		zSpawnTime = zPosition * zPosMultiplier; 
 			
 		// slows early game rocks tree etc but not boxes and barrels
-		if (!instantiationDelayEnded && Time.time - startGameTime > instantiationDelay ) {
+		if (!instantiationDelayEnded && Time.time - startGameTime >= instantiationDelay ) {
 			instantiationDelayEnded = true;
 		}
 

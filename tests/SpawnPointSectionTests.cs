@@ -201,30 +201,45 @@ public class SpawnPointSectionTests
 		Assert.Single (Scene.Copies ("kaiju"));
 	}
 
-	[Theory]
-	[InlineData (1, 1, 0)]
-	[InlineData (4, 0, 1)]
-	[InlineData (7, 0, 0)]
-	public void S18 (int roll, int rocks, int trees)
+	static ObstacleOneShotScript OneShot (int roll, float instantiationDelay)
 	{
 		Scene.Reset ();
 		Example.Add<NewObstaclePoolerScript> ("Untagged", p => {
 			p.pooledRock = Scene.Marked ("rock");
 			p.pooledTree = Scene.Marked ("tree");
 		});
-		var section = Scene.Section<ObstacleOneShotScript> (s => {
+		return Scene.Section<ObstacleOneShotScript> (s => {
 			s.obstacleVarMin = roll;
 			s.obstacleVarMax = roll + 1;
+			s.instantiationDelay = instantiationDelay;
 			s.transform.position = new Vector3 (2, 0, 0.5f);
 		});
-		// The first enable comes as the object wakes, before the start delay has passed.
-		PlayerLoop.Run (1f);
-		section.enabled = false;
-		section.enabled = true;
+	}
+
+	[Theory]
+	[InlineData (1, 1, 0)]
+	[InlineData (4, 0, 1)]
+	[InlineData (7, 0, 0)]
+	public void S18 (int roll, int rocks, int trees)
+	{
+		// With no start delay, the first enable, as the object wakes, places the piece.
+		OneShot (roll, 0);
 		PlayerLoop.Run (0.45f);
 		Assert.Empty (Placed.all);
 		PlayerLoop.Run (0.1f);
 		Scene.AssertFiredAt ("rock", rocks, new Vector3 (2, 0, 0.5f));
 		Scene.AssertFiredAt ("tree", trees, new Vector3 (2, 0, 0.5f));
+	}
+
+	[Fact]
+	public void S18_enables_before_the_start_delay_place_nothing ()
+	{
+		var section = OneShot (1, 1f);
+		PlayerLoop.Run (1.1f);
+		Assert.Empty (Placed.all);
+		section.enabled = false;
+		section.enabled = true;
+		PlayerLoop.Run (0.55f);
+		Scene.AssertFiredAt ("rock", 1, new Vector3 (2, 0, 0.5f));
 	}
 }
