@@ -40,6 +40,10 @@ public class OreStreamFireScript : MonoBehaviour {
 
 	}
 
+	void OnDisable () {
+		CancelInvoke ("FireOre");
+	}
+
 	void FireOre()
 	{
 

@@ -93,6 +93,11 @@ public class OreStreamFireScriptAttachedToObstacle : MonoBehaviour {
 
 	}
 
+	// A pooled obstacle that is put away stops firing; a later enable waits for a new trigger.
+	void OnDisable () {
+		CancelInvoke ("FireOre");
+	}
+
 	//Trigger your ore drop here, either by newspaper or direct collision with player
 	void OnTriggerEnter (Collider col){
 		if (col.gameObject.tag == "Player" && playerTriggersOre == true)

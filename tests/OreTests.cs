@@ -70,6 +70,18 @@ public class OreTests
 		Assert.Equal (3, Scene.Copies ("stream").Count);
 		PlayerLoop.Run (1f);
 		Scene.AssertFiredAt ("stream", 3, new Vector3 (1, 2, 3));
+
+		// Disabled after its first ore, the stream fires no more; enabled again, it fires a full count.
+		stream.enabled = false;
+		stream.enabled = true;
+		PlayerLoop.Step (1f / 60f);
+		PlayerLoop.Step (1f / 60f);
+		stream.enabled = false;
+		PlayerLoop.Run (0.5f);
+		Assert.Equal (4, Scene.Copies ("stream").Count);
+		stream.enabled = true;
+		PlayerLoop.Run (0.5f);
+		Assert.Equal (7, Scene.Copies ("stream").Count);
 	}
 
 	[Fact]
@@ -90,6 +102,17 @@ public class OreTests
 		PlayerLoop.Run (1f);
 		Scene.AssertFiredAt ("stream", 2, new Vector3 (0, 0, 9));
 		Scene.AssertFiredAt ("group", 2, new Vector3 (0, 0, 9));
+
+		// Put away after its first ore, the obstacle fires no more until the player touches it again.
+		ore.gameObject.SetActive (false);
+		ore.gameObject.SetActive (true);
+		ore.gameObject.SendMessage ("OnTriggerEnter", player.gameObject.GetComponent<Collider> ());
+		PlayerLoop.Step (1f / 60f);
+		PlayerLoop.Step (1f / 60f);
+		ore.gameObject.SetActive (false);
+		ore.gameObject.SetActive (true);
+		PlayerLoop.Run (1f);
+		Assert.Equal (3, Scene.Copies ("stream").Count);
 	}
 
 	[Theory]
