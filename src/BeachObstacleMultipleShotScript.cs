@@ -1133,19 +1133,19 @@ public class BeachObstacleMultipleShotScript : MonoBehaviour {
 				whichAlternate = Random.Range (1, 3);
 				if (whichAlternate == 1) {
                     GameObject tentacle1 = NewBeachObstaclePoolerScript.currentObstacle.GetPooledBeachTentacle(); if (tentacle1 == null) { return; }
-                    // Each tentacle spot has its own fixed Euler angles, applied through
-                    // transform.rotation.
-                    tentacle1.transform.parent = reactivateObject.transform; tentacle1.transform.localPosition = pos [40]; tentacle1.transform.rotation = transform.rotation = Quaternion.Euler (0f, 32f, 0f); tentacle1.SetActive (true); Debug.Log ("Tentacle1Spawned");
+                    // Each tentacle spot has its own fixed Euler angles, set on the tentacle
+                    // alone.
+                    tentacle1.transform.parent = reactivateObject.transform; tentacle1.transform.localPosition = pos [40]; tentacle1.transform.rotation = Quaternion.Euler (0f, 32f, 0f); tentacle1.SetActive (true); Debug.Log ("Tentacle1Spawned");
 				}
 				whichAlternate = Random.Range (1, 3);
 				if (whichAlternate == 1) {
                     GameObject tentacle2 = NewBeachObstaclePoolerScript.currentObstacle.GetPooledBeachTentacle(); if (tentacle2 == null) { return; }
-                    tentacle2.transform.parent = reactivateObject.transform; tentacle2.transform.localPosition = pos[39]; tentacle2.transform.rotation = transform.rotation = Quaternion.Euler (5.34f, 15.71f, 355f); tentacle2.SetActive (true); Debug.Log ("Tentacle2Spawned");
+                    tentacle2.transform.parent = reactivateObject.transform; tentacle2.transform.localPosition = pos[39]; tentacle2.transform.rotation = Quaternion.Euler (5.34f, 15.71f, 355f); tentacle2.SetActive (true); Debug.Log ("Tentacle2Spawned");
 				}
 				whichAlternate = Random.Range (1, 3);
 				if (whichAlternate == 1) {
                     GameObject tentacle3 = NewBeachObstaclePoolerScript.currentObstacle.GetPooledBeachTentacle(); if (tentacle3 == null) { return; }
-                    tentacle3.transform.parent = reactivateObject.transform; tentacle3.transform.localPosition = pos[38]; tentacle3.transform.rotation = transform.rotation = Quaternion.Euler (0f, 13f, 5f); tentacle3.SetActive (true); Debug.Log ("Tentacle3Spawned");
+                    tentacle3.transform.parent = reactivateObject.transform; tentacle3.transform.localPosition = pos[38]; tentacle3.transform.rotation = Quaternion.Euler (0f, 13f, 5f); tentacle3.SetActive (true); Debug.Log ("Tentacle3Spawned");
 				}
 			}
 		}

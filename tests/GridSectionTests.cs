@@ -83,6 +83,27 @@ public class GridSectionTests
 	}
 
 	[Fact]
+	public void S3_tentacles_turn_and_the_section_does_not ()
+	{
+		Scene.World ();
+		var stretch = new GameObject ("Stretch");
+		var section = Scene.Section<BeachObstacleMultipleShotScript> (s => {
+			(s.obstacleLayoutVarMin, s.obstacleLayoutVarMax) = (16, 17);
+			s.shoreRockCanSpawn = true;
+			s.shoreRockNumberThreshold = -1;
+			s.tentacleNumberThreshold = 0;
+			s.pos = slots;
+			s.reactivateObject = stretch;
+		});
+		PlayerLoop.Run (1f);
+		Assert.Contains (("pooledBeachShoreRock", 37), Laid (stretch));
+		var tentacles = Scene.Children (stretch.transform).Where (p => p.name == "pooledBeachTentacle(Clone)").ToList ();
+		Assert.NotEmpty (tentacles);
+		Assert.All (tentacles, t => Assert.NotEqual (Quaternion.identity, t.rotation));
+		Assert.Equal (Quaternion.identity, section.transform.rotation);
+	}
+
+	[Fact]
 	public void S4 ()
 	{
 		Scene.World ();
