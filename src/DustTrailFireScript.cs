@@ -26,6 +26,11 @@ public class DustTrailFireScript : MonoBehaviour
         InvokeRepeating("FireDustTrail", timeFirst, repeatRate);
     }
 
+    private void OnDisable()
+    {
+        CancelInvoke("FireDustTrail");
+    }
+
     private void StopDustTrailEffect()
     {
         CancelInvoke("FireDustTrail");
@@ -35,9 +40,10 @@ public class DustTrailFireScript : MonoBehaviour
     {
         if (!rootGameObject.activeInHierarchy)
         {
-            // This only schedules the stop. The current call still goes on and places a trail.
+            // This schedules the stop, and the current call places no trail.
             Invoke("StopDustTrailEffect", 0);
             Debug.Log("rootGameObject.active == false");
+            return;
         }
 
         GameObject dustTrail = NewDustTrailPoolerScript.currentDustTrail.GetPooledDustTrail();

@@ -39,6 +39,12 @@ public class FireTrailScript : MonoBehaviour
 
         Invoke("StopConstantExplosionEffect", fireForThisLong);
     }
+
+    private void OnDisable()
+    {
+        CancelInvoke("FireConstantExplosionEffect");
+        CancelInvoke("StopConstantExplosionEffect");
+    }
     void update()
     {
     }

@@ -52,11 +52,12 @@ public class FuseParticleEffectFireScript : MonoBehaviour
     void FireConstantExplosionEffect()
     {
         // Awake sets nothing, so with watchRoot on, rootGameObject must be assigned in the
-        // inspector. The cancel does not end the current call, which still places its burst.
+        // inspector. Once the root is inactive, this call places no burst.
         if ((watchRoot) && (!rootGameObject.activeInHierarchy))
         {
             CancelInvoke("FireConstantExplosionEffect");
             Debug.Log("rootGameObject.active == false");
+            return;
         }
 
         //gets an object from the pool.

@@ -35,10 +35,10 @@ public class EffectTests
 		PlayerLoop.Run (1.05f);
 		Scene.AssertFiredAt ("dust", 3, new Vector3 (2, 0, 3));
 
-		// Once the car is gone, the next fire is the last.
+		// Once the car is gone, no trail is laid.
 		dust.transform.root.gameObject.SetActive (false);
 		PlayerLoop.Run (2f);
-		Assert.Equal (4, Scene.Copies ("dust").Count);
+		Assert.Equal (3, Scene.Copies ("dust").Count);
 	}
 
 	[Fact]
