@@ -22,6 +22,7 @@ public class ScaleTimeOnCol : MonoBehaviour {
 		if (otherObject.tag == "Player")
 		{
 
+			firstTimeChange = false;
 			startingTimeScale = Time.timeScale;
 			// Example: from 1 toward 0.5 the difference is 0.5, so the halfway value is 0.75 and
 			// time is reduced. From 0.5 toward 1 the difference is -0.5, its absolute value is
@@ -63,8 +64,8 @@ public class ScaleTimeOnCol : MonoBehaviour {
 
 		if (firstTimeChange == false) 
 		{
-			// firstTimeChange is reset only in OnEnable. A later trigger in the same enable jumps
-			// straight to the target on its first call.
+			// firstTimeChange is reset on each Player entry, so every transition takes the
+			// halfway step first.
 			firstTimeChange = true;
 			Time.timeScale = halfwayTimeScale;
 			Time.fixedDeltaTime = 0.033f * Time.timeScale;
