@@ -125,17 +125,17 @@ public class OreStreamFireScriptAttachedToObstacle : MonoBehaviour {
 		Debug.Log ("spawnThisMuchOre = " + spawnThisMuchOre.ToString ());
 		if (oreSpawned < spawnThisMuchOre) 
 		{
-			// The burst is taken before the ore. An empty burst pool skips this tick without
-			// counting, so it is retried on the next repeat.
+			// The burst is taken before the ore. An empty pool of either kind skips this tick
+			// without counting or placing anything, so it is retried on the next repeat.
 			GameObject burstParticleGroup = NewOreStreamPoolerScript.currentOreStream.GetPooledOreBurstParticleGroup ();
 			if (burstParticleGroup == null)
 				return;
-			burstParticleGroup.transform.position = transform.position;
-			burstParticleGroup.SetActive (true);
 
 			GameObject obstacle = NewOreStreamPoolerScript.currentOreStream.GetPooledOreStream ();
 			if (obstacle == null)
 				return;
+			burstParticleGroup.transform.position = transform.position;
+			burstParticleGroup.SetActive (true);
 			obstacle.transform.position = transform.position;
 			obstacle.SetActive (true);
 			Debug.Log ("Attempted Ore Spawn");
