@@ -14,7 +14,7 @@ public partial class NewGrassyPropsObstaclePoolerScript : MonoBehaviour
     /// <summary>
     /// For each pool, spawnPoint gives the starting position, obstacle the prefab and
     /// amountOfObstacle the number of copies. A set never grows after Start; a getter that may grow
-    /// adds copies of the other piece's prefab of its number.
+    /// adds copies of the prop prefab of its number.
     /// </summary>
     public Transform spawnPoint;
     public GameObject obstacle;

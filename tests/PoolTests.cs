@@ -142,7 +142,7 @@ public class PoolTests
 		});
 		AssertPool (pooler.GetPooledPropObject001, "pooledPropObject001(Clone)", 1, true);
 		AssertPool (pooler.GetPooledPropObject036, "pooledPropObject036(Clone)", 1, true);
-		// The first piece's set ending in 9 is handed out by 021.
+		// The spawn-point set ending in 9 is handed out by 021.
 		AssertPool (pooler.GetPooledPropObject021, "obstacle9(Clone)", 1, false);
 		AssertPool (pooler.GetPooledPropGroup001, "pooledPropGroup001(Clone)", 0, false);
 	}

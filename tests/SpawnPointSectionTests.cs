@@ -13,7 +13,7 @@ public class SpawnPointSectionTests
 	[Fact]
 	public void S8 ()
 	{
-		// Houses come from the first pooler piece's sets while the pools may not grow.
+		// Houses come from the pooler's spawn-point sets while the pools may not grow.
 		Scene.World ();
 		Example.Add<NewGrassyPropsObstaclePoolerScript> ("Untagged", p => {
 			p.willGrow = false;

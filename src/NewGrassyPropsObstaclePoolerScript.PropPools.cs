@@ -7,7 +7,8 @@ using UnityEngine;
 /// claim an object by activating it and hand it back by deactivating it. Entries must be
 /// deactivated, never destroyed. The lists keep every copy for the life of this component, and each
 /// scan reads activeInHierarchy on every entry, which throws for a destroyed object.
-/// Lists 012 to 021 also take the copies of the other piece's sets.
+/// Lists 012 to 021 also take the copies of the spawn-point sets in
+/// NewGrassyPropsObstaclePoolerScript.cs.
 /// </summary>
 public partial class NewGrassyPropsObstaclePoolerScript : MonoBehaviour {
 
@@ -649,7 +650,7 @@ public partial class NewGrassyPropsObstaclePoolerScript : MonoBehaviour {
 			pooledProjectile2s.Add(obj);
 		}
 
-		// Method suffixes 012 to 021 pair with the other piece's field sets: 012 uses the
+		// Method suffixes 012 to 021 pair with the spawn-point field sets: 012 uses the
 		// unsuffixed fields, 013 the ones ending in 1, and so on up to 021 with 9. Each set's copies
 		// join the pool of the same number, so GetPooledPropObject012 to 021 hand them out too.
 		PopulatePropPooled012();
