@@ -23,9 +23,9 @@ public class NewBoostArrowPoolerScript : MonoBehaviour {
 	{
 		pooledBoostArrows = new List<GameObject> ();
 		for (int i = 0; i < pooledBoostArrowAmount; i++) {
-			GameObject disks = (GameObject)Instantiate (pooledBoostArrow);
-			disks.SetActive (false);
-			pooledBoostArrows.Add (disks);
+			GameObject boostArrow = (GameObject)Instantiate (pooledBoostArrow);
+			boostArrow.SetActive (false);
+			pooledBoostArrows.Add (boostArrow);
 
 		}
 	}
@@ -44,9 +44,9 @@ public class NewBoostArrowPoolerScript : MonoBehaviour {
 		}
 
 		if (willGrow) {
-			GameObject disks = (GameObject)Instantiate (pooledBoostArrow);
-			pooledBoostArrows.Add (disks);
-			return disks;
+			GameObject boostArrow = (GameObject)Instantiate (pooledBoostArrow);
+			pooledBoostArrows.Add (boostArrow);
+			return boostArrow;
 		}
 
 		return null;

@@ -71,91 +71,91 @@ public class NewCemetaryObstaclePoolerScript : MonoBehaviour {
         {
             // Created at scene root, so activeInHierarchy follows only its own flag until a caller
             // reparents it.
-            GameObject disks = (GameObject)Instantiate(pooledCemetaryHole001);
+            GameObject obj = (GameObject)Instantiate(pooledCemetaryHole001);
             // Hidden at once so the scans below see it as free.
-            disks.SetActive(false);
-            pooledCemetaryHole001s.Add(disks);
+            obj.SetActive(false);
+            pooledCemetaryHole001s.Add(obj);
 
         }
 
         pooledCemetaryMausoleum001s = new List<GameObject>();
         for (int i = 0; i < pooledCemetaryMausoleum001Amount; i++)
         {
-            GameObject disks = (GameObject)Instantiate(pooledCemetaryMausoleum001);
-            disks.SetActive(false);
-            pooledCemetaryMausoleum001s.Add(disks);
+            GameObject obj = (GameObject)Instantiate(pooledCemetaryMausoleum001);
+            obj.SetActive(false);
+            pooledCemetaryMausoleum001s.Add(obj);
 
         }
 
         pooledCemetaryMausoleum002s = new List<GameObject>();
         for (int i = 0; i < pooledCemetaryMausoleum002Amount; i++)
         {
-            GameObject disks = (GameObject)Instantiate(pooledCemetaryMausoleum002);
-            disks.SetActive(false);
-            pooledCemetaryMausoleum002s.Add(disks);
+            GameObject obj = (GameObject)Instantiate(pooledCemetaryMausoleum002);
+            obj.SetActive(false);
+            pooledCemetaryMausoleum002s.Add(obj);
 
         }
 
         pooledCemetaryTombstone001s = new List<GameObject>();
         for (int i = 0; i < pooledCemetaryTombstone001Amount; i++)
         {
-            GameObject disks = (GameObject)Instantiate(pooledCemetaryTombstone001);
-            disks.SetActive(false);
-            pooledCemetaryTombstone001s.Add(disks);
+            GameObject obj = (GameObject)Instantiate(pooledCemetaryTombstone001);
+            obj.SetActive(false);
+            pooledCemetaryTombstone001s.Add(obj);
 
         }
 
         pooledCemetaryTombstone002s = new List<GameObject>();
         for (int i = 0; i < pooledCemetaryTombstone002Amount; i++)
         {
-            GameObject disks = (GameObject)Instantiate(pooledCemetaryTombstone002);
-            disks.SetActive(false);
-            pooledCemetaryTombstone002s.Add(disks);
+            GameObject obj = (GameObject)Instantiate(pooledCemetaryTombstone002);
+            obj.SetActive(false);
+            pooledCemetaryTombstone002s.Add(obj);
 
         }
 
         pooledCemetaryTombstone003s = new List<GameObject>();
         for (int i = 0; i < pooledCemetaryTombstone003Amount; i++)
         {
-            GameObject disks = (GameObject)Instantiate(pooledCemetaryTombstone003);
-            disks.SetActive(false);
-            pooledCemetaryTombstone003s.Add(disks);
+            GameObject obj = (GameObject)Instantiate(pooledCemetaryTombstone003);
+            obj.SetActive(false);
+            pooledCemetaryTombstone003s.Add(obj);
 
         }
 
         pooledCemetaryTombstone004s = new List<GameObject>();
         for (int i = 0; i < pooledCemetaryTombstone004Amount; i++)
         {
-            GameObject disks = (GameObject)Instantiate(pooledCemetaryTombstone004);
-            disks.SetActive(false);
-            pooledCemetaryTombstone004s.Add(disks);
+            GameObject obj = (GameObject)Instantiate(pooledCemetaryTombstone004);
+            obj.SetActive(false);
+            pooledCemetaryTombstone004s.Add(obj);
 
         }
 
         pooledCemetaryTombstone005s = new List<GameObject>();
         for (int i = 0; i < pooledCemetaryTombstone005Amount; i++)
         {
-            GameObject disks = (GameObject)Instantiate(pooledCemetaryTombstone005);
-            disks.SetActive(false);
-            pooledCemetaryTombstone005s.Add(disks);
+            GameObject obj = (GameObject)Instantiate(pooledCemetaryTombstone005);
+            obj.SetActive(false);
+            pooledCemetaryTombstone005s.Add(obj);
 
         }
 
         pooledCemetaryTombstone006s = new List<GameObject>();
         for (int i = 0; i < pooledCemetaryTombstone006Amount; i++)
         {
-            GameObject disks = (GameObject)Instantiate(pooledCemetaryTombstone006);
-            disks.SetActive(false);
-            pooledCemetaryTombstone006s.Add(disks);
+            GameObject obj = (GameObject)Instantiate(pooledCemetaryTombstone006);
+            obj.SetActive(false);
+            pooledCemetaryTombstone006s.Add(obj);
 
         }
 
         pooledCemetaryGroups = new List<GameObject>();
         for (int i = 0; i < pooledCemetaryGroupAmount; i++)
         {
-            GameObject disks = (GameObject)Instantiate(pooledCemetaryGroup);
-            disks.SetActive(false);
-            pooledCemetaryGroups.Add(disks);
+            GameObject obj = (GameObject)Instantiate(pooledCemetaryGroup);
+            obj.SetActive(false);
+            pooledCemetaryGroups.Add(obj);
 
         }
     }
@@ -179,9 +179,9 @@ public class NewCemetaryObstaclePoolerScript : MonoBehaviour {
         // list for the scene's life, so the pool never shrinks.
         if (willGrow)
         {
-            GameObject disks = (GameObject)Instantiate(pooledCemetaryHole001);
-            pooledCemetaryHole001s.Add(disks);
-            return disks;
+            GameObject obj = (GameObject)Instantiate(pooledCemetaryHole001);
+            pooledCemetaryHole001s.Add(obj);
+            return obj;
         }
 
         // Reached only when every hole is active and willGrow is false; callers must handle null.
@@ -204,9 +204,9 @@ public class NewCemetaryObstaclePoolerScript : MonoBehaviour {
 
         if (willGrow)
         {
-            GameObject disks = (GameObject)Instantiate(pooledCemetaryMausoleum001);
-            pooledCemetaryMausoleum001s.Add(disks);
-            return disks;
+            GameObject obj = (GameObject)Instantiate(pooledCemetaryMausoleum001);
+            pooledCemetaryMausoleum001s.Add(obj);
+            return obj;
         }
 
         return null;
@@ -224,9 +224,9 @@ public class NewCemetaryObstaclePoolerScript : MonoBehaviour {
 
         if (willGrow)
         {
-            GameObject disks = (GameObject)Instantiate(pooledCemetaryMausoleum002);
-            pooledCemetaryMausoleum002s.Add(disks);
-            return disks;
+            GameObject obj = (GameObject)Instantiate(pooledCemetaryMausoleum002);
+            pooledCemetaryMausoleum002s.Add(obj);
+            return obj;
         }
 
         return null;
@@ -244,9 +244,9 @@ public class NewCemetaryObstaclePoolerScript : MonoBehaviour {
 
         if (willGrow)
         {
-            GameObject disks = (GameObject)Instantiate(pooledCemetaryTombstone001);
-            pooledCemetaryTombstone001s.Add(disks);
-            return disks;
+            GameObject obj = (GameObject)Instantiate(pooledCemetaryTombstone001);
+            pooledCemetaryTombstone001s.Add(obj);
+            return obj;
         }
 
         return null;
@@ -264,9 +264,9 @@ public class NewCemetaryObstaclePoolerScript : MonoBehaviour {
 
         if (willGrow)
         {
-            GameObject disks = (GameObject)Instantiate(pooledCemetaryTombstone002);
-            pooledCemetaryTombstone002s.Add(disks);
-            return disks;
+            GameObject obj = (GameObject)Instantiate(pooledCemetaryTombstone002);
+            pooledCemetaryTombstone002s.Add(obj);
+            return obj;
         }
 
         return null;
@@ -284,9 +284,9 @@ public class NewCemetaryObstaclePoolerScript : MonoBehaviour {
 
         if (willGrow)
         {
-            GameObject disks = (GameObject)Instantiate(pooledCemetaryTombstone003);
-            pooledCemetaryTombstone003s.Add(disks);
-            return disks;
+            GameObject obj = (GameObject)Instantiate(pooledCemetaryTombstone003);
+            pooledCemetaryTombstone003s.Add(obj);
+            return obj;
         }
 
         return null;
@@ -304,9 +304,9 @@ public class NewCemetaryObstaclePoolerScript : MonoBehaviour {
 
         if (willGrow)
         {
-            GameObject disks = (GameObject)Instantiate(pooledCemetaryTombstone004);
-            pooledCemetaryTombstone004s.Add(disks);
-            return disks;
+            GameObject obj = (GameObject)Instantiate(pooledCemetaryTombstone004);
+            pooledCemetaryTombstone004s.Add(obj);
+            return obj;
         }
 
         return null;
@@ -324,9 +324,9 @@ public class NewCemetaryObstaclePoolerScript : MonoBehaviour {
 
         if (willGrow)
         {
-            GameObject disks = (GameObject)Instantiate(pooledCemetaryTombstone005);
-            pooledCemetaryTombstone005s.Add(disks);
-            return disks;
+            GameObject obj = (GameObject)Instantiate(pooledCemetaryTombstone005);
+            pooledCemetaryTombstone005s.Add(obj);
+            return obj;
         }
 
         return null;
@@ -344,9 +344,9 @@ public class NewCemetaryObstaclePoolerScript : MonoBehaviour {
 
         if (willGrow)
         {
-            GameObject disks = (GameObject)Instantiate(pooledCemetaryTombstone006);
-            pooledCemetaryTombstone006s.Add(disks);
-            return disks;
+            GameObject obj = (GameObject)Instantiate(pooledCemetaryTombstone006);
+            pooledCemetaryTombstone006s.Add(obj);
+            return obj;
         }
 
         return null;
@@ -368,9 +368,9 @@ public class NewCemetaryObstaclePoolerScript : MonoBehaviour {
 
         if (willGrow)
         {
-            GameObject disks = (GameObject)Instantiate(pooledCemetaryGroup);
-            pooledCemetaryGroups.Add(disks);
-            return disks;
+            GameObject obj = (GameObject)Instantiate(pooledCemetaryGroup);
+            pooledCemetaryGroups.Add(obj);
+            return obj;
         }
 
         return null;

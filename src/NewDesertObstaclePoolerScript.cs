@@ -84,127 +84,127 @@ public class NewDesertObstaclePoolerScript : MonoBehaviour {
         {
             // Created without a parent, so until a caller reparents it, activeInHierarchy reflects
             // only this object's own flag.
-            GameObject disks = (GameObject)Instantiate(pooledDesertShelf);
+            GameObject obj = (GameObject)Instantiate(pooledDesertShelf);
             // Hidden at once so the scan below sees it as free.
-            disks.SetActive(false);
-            pooledDesertShelfs.Add(disks);
+            obj.SetActive(false);
+            pooledDesertShelfs.Add(obj);
 
         }
 
         pooledDesertArchs = new List<GameObject>();
         for (int i = 0; i < pooledDesertArchAmount; i++)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertArch);
-            disks.SetActive(false);
-            pooledDesertArchs.Add(disks);
+            GameObject obj = (GameObject)Instantiate(pooledDesertArch);
+            obj.SetActive(false);
+            pooledDesertArchs.Add(obj);
 
         }
 
         pooledDesertCactuss = new List<GameObject>();
         for (int i = 0; i < pooledDesertCactusAmount; i++)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertCactus);
-            disks.SetActive(false);
-            pooledDesertCactuss.Add(disks);
+            GameObject obj = (GameObject)Instantiate(pooledDesertCactus);
+            obj.SetActive(false);
+            pooledDesertCactuss.Add(obj);
 
         }
 
         pooledDesertBullBones = new List<GameObject>();
         for (int i = 0; i < pooledDesertBullBoneAmount; i++)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertBullBone);
-            disks.SetActive(false);
-            pooledDesertBullBones.Add(disks);
+            GameObject obj = (GameObject)Instantiate(pooledDesertBullBone);
+            obj.SetActive(false);
+            pooledDesertBullBones.Add(obj);
 
         }
 
         pooledDesertHouses = new List<GameObject>();
         for (int i = 0; i < pooledDesertHouseAmount; i++)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertHouse);
-            disks.SetActive(false);
-            pooledDesertHouses.Add(disks);
+            GameObject obj = (GameObject)Instantiate(pooledDesertHouse);
+            obj.SetActive(false);
+            pooledDesertHouses.Add(obj);
 
         }
 
         pooledDesertPlateaus = new List<GameObject>();
         for (int i = 0; i < pooledDesertPlateauAmount; i++)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertPlateau);
-            disks.SetActive(false);
-            pooledDesertPlateaus.Add(disks);
+            GameObject obj = (GameObject)Instantiate(pooledDesertPlateau);
+            obj.SetActive(false);
+            pooledDesertPlateaus.Add(obj);
 
         }
 
         pooledDesertMines = new List<GameObject>();
         for (int i = 0; i < pooledDesertMineAmount; i++)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertMine);
-            disks.SetActive(false);
-            pooledDesertMines.Add(disks);
+            GameObject obj = (GameObject)Instantiate(pooledDesertMine);
+            obj.SetActive(false);
+            pooledDesertMines.Add(obj);
 
         }
 
         pooledDesertMineCarts = new List<GameObject>();
         for (int i = 0; i < pooledDesertMineCartAmount; i++)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertMineCart);
-            disks.SetActive(false);
-            pooledDesertMineCarts.Add(disks);
+            GameObject obj = (GameObject)Instantiate(pooledDesertMineCart);
+            obj.SetActive(false);
+            pooledDesertMineCarts.Add(obj);
 
         }
 
         pooledDesertBush1s = new List<GameObject>();
         for (int i = 0; i < pooledDesertBush1Amount; i++)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertBush1);
-            disks.SetActive(false);
-            pooledDesertBush1s.Add(disks);
+            GameObject obj = (GameObject)Instantiate(pooledDesertBush1);
+            obj.SetActive(false);
+            pooledDesertBush1s.Add(obj);
 
         }
 
         pooledDesertBush2s = new List<GameObject>();
         for (int i = 0; i < pooledDesertBush2Amount; i++)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertBush2);
-            disks.SetActive(false);
-            pooledDesertBush2s.Add(disks);
+            GameObject obj = (GameObject)Instantiate(pooledDesertBush2);
+            obj.SetActive(false);
+            pooledDesertBush2s.Add(obj);
 
         }
 
         pooledDesertRamps = new List<GameObject>();
         for (int i = 0; i < pooledDesertRampAmount; i++)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertRamp);
-            disks.SetActive(false);
-            pooledDesertRamps.Add(disks);
+            GameObject obj = (GameObject)Instantiate(pooledDesertRamp);
+            obj.SetActive(false);
+            pooledDesertRamps.Add(obj);
 
         }
 
         pooledDesertDynamites = new List<GameObject>();
         for (int i = 0; i < pooledDesertDynamiteAmount; i++)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertDynamite);
-            disks.SetActive(false);
-            pooledDesertDynamites.Add(disks);
+            GameObject obj = (GameObject)Instantiate(pooledDesertDynamite);
+            obj.SetActive(false);
+            pooledDesertDynamites.Add(obj);
 
         }
 
         pooledDesertDynamiteMineCarts = new List<GameObject>();
         for (int i = 0; i < pooledDesertDynamiteMineCartAmount; i++)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertDynamiteMineCart);
-            disks.SetActive(false);
-            pooledDesertDynamiteMineCarts.Add(disks);
+            GameObject obj = (GameObject)Instantiate(pooledDesertDynamiteMineCart);
+            obj.SetActive(false);
+            pooledDesertDynamiteMineCarts.Add(obj);
 
         }
 
         pooledDesertBulls = new List<GameObject>();
         for (int i = 0; i < pooledDesertBullAmount; i++)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertBull);
-            disks.SetActive(false);
-            pooledDesertBulls.Add(disks);
+            GameObject obj = (GameObject)Instantiate(pooledDesertBull);
+            obj.SetActive(false);
+            pooledDesertBulls.Add(obj);
 
         }
     }
@@ -229,9 +229,9 @@ public class NewDesertObstaclePoolerScript : MonoBehaviour {
         // list for good, so a burst of demand leaves the pool that large.
         if (willGrow)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertShelf);
-            pooledDesertShelfs.Add(disks);
-            return disks;
+            GameObject obj = (GameObject)Instantiate(pooledDesertShelf);
+            pooledDesertShelfs.Add(obj);
+            return obj;
         }
 
         // Reached only when all shelves are active and willGrow is false; the caller must handle
@@ -255,9 +255,9 @@ public class NewDesertObstaclePoolerScript : MonoBehaviour {
 
         if (willGrow)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertArch);
-            pooledDesertArchs.Add(disks);
-            return disks;
+            GameObject obj = (GameObject)Instantiate(pooledDesertArch);
+            pooledDesertArchs.Add(obj);
+            return obj;
         }
 
         return null;
@@ -275,9 +275,9 @@ public class NewDesertObstaclePoolerScript : MonoBehaviour {
 
         if (willGrow)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertCactus);
-            pooledDesertCactuss.Add(disks);
-            return disks;
+            GameObject obj = (GameObject)Instantiate(pooledDesertCactus);
+            pooledDesertCactuss.Add(obj);
+            return obj;
         }
 
         return null;
@@ -295,9 +295,9 @@ public class NewDesertObstaclePoolerScript : MonoBehaviour {
 
         if (willGrow)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertBullBone);
-            pooledDesertBullBones.Add(disks);
-            return disks;
+            GameObject obj = (GameObject)Instantiate(pooledDesertBullBone);
+            pooledDesertBullBones.Add(obj);
+            return obj;
         }
 
         return null;
@@ -315,9 +315,9 @@ public class NewDesertObstaclePoolerScript : MonoBehaviour {
 
         if (willGrow)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertHouse);
-            pooledDesertHouses.Add(disks);
-            return disks;
+            GameObject obj = (GameObject)Instantiate(pooledDesertHouse);
+            pooledDesertHouses.Add(obj);
+            return obj;
         }
 
         return null;
@@ -335,9 +335,9 @@ public class NewDesertObstaclePoolerScript : MonoBehaviour {
 
         if (willGrow)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertPlateau);
-            pooledDesertPlateaus.Add(disks);
-            return disks;
+            GameObject obj = (GameObject)Instantiate(pooledDesertPlateau);
+            pooledDesertPlateaus.Add(obj);
+            return obj;
         }
 
         return null;
@@ -355,9 +355,9 @@ public class NewDesertObstaclePoolerScript : MonoBehaviour {
 
         if (willGrow)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertMine);
-            pooledDesertMines.Add(disks);
-            return disks;
+            GameObject obj = (GameObject)Instantiate(pooledDesertMine);
+            pooledDesertMines.Add(obj);
+            return obj;
         }
 
         return null;
@@ -375,9 +375,9 @@ public class NewDesertObstaclePoolerScript : MonoBehaviour {
 
         if (willGrow)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertMineCart);
-            pooledDesertMineCarts.Add(disks);
-            return disks;
+            GameObject obj = (GameObject)Instantiate(pooledDesertMineCart);
+            pooledDesertMineCarts.Add(obj);
+            return obj;
         }
 
         return null;
@@ -395,9 +395,9 @@ public class NewDesertObstaclePoolerScript : MonoBehaviour {
 
         if (willGrow)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertBush1);
-            pooledDesertBush1s.Add(disks);
-            return disks;
+            GameObject obj = (GameObject)Instantiate(pooledDesertBush1);
+            pooledDesertBush1s.Add(obj);
+            return obj;
         }
 
         return null;
@@ -415,9 +415,9 @@ public class NewDesertObstaclePoolerScript : MonoBehaviour {
 
         if (willGrow)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertBush2);
-            pooledDesertBush2s.Add(disks);
-            return disks;
+            GameObject obj = (GameObject)Instantiate(pooledDesertBush2);
+            pooledDesertBush2s.Add(obj);
+            return obj;
         }
 
         return null;
@@ -435,9 +435,9 @@ public class NewDesertObstaclePoolerScript : MonoBehaviour {
 
         if (willGrow)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertRamp);
-            pooledDesertRamps.Add(disks);
-            return disks;
+            GameObject obj = (GameObject)Instantiate(pooledDesertRamp);
+            pooledDesertRamps.Add(obj);
+            return obj;
         }
 
         return null;
@@ -455,9 +455,9 @@ public class NewDesertObstaclePoolerScript : MonoBehaviour {
 
         if (willGrow)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertDynamite);
-            pooledDesertDynamites.Add(disks);
-            return disks;
+            GameObject obj = (GameObject)Instantiate(pooledDesertDynamite);
+            pooledDesertDynamites.Add(obj);
+            return obj;
         }
 
         return null;
@@ -479,9 +479,9 @@ public class NewDesertObstaclePoolerScript : MonoBehaviour {
 
         if (willGrow)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertDynamiteMineCart);
-            pooledDesertDynamiteMineCarts.Add(disks);
-            return disks;
+            GameObject obj = (GameObject)Instantiate(pooledDesertDynamiteMineCart);
+            pooledDesertDynamiteMineCarts.Add(obj);
+            return obj;
         }
 
         return null;
@@ -499,9 +499,9 @@ public class NewDesertObstaclePoolerScript : MonoBehaviour {
 
         if (willGrow)
         {
-            GameObject disks = (GameObject)Instantiate(pooledDesertBull);
-            pooledDesertBulls.Add(disks);
-            return disks;
+            GameObject obj = (GameObject)Instantiate(pooledDesertBull);
+            pooledDesertBulls.Add(obj);
+            return obj;
         }
 
         return null;

@@ -41,9 +41,9 @@ public class NewDustTrailPoolerScript : MonoBehaviour {
 
         pooledDustTrails = new List<GameObject> ();
 		for (int i = 0; i < pooledDustTrailAmount; i++) {
-			GameObject disks = (GameObject)Instantiate (pooledDustTrail);
-			disks.SetActive (false);
-			pooledDustTrails.Add (disks);
+			GameObject dustTrail = (GameObject)Instantiate (pooledDustTrail);
+			dustTrail.SetActive (false);
+			pooledDustTrails.Add (dustTrail);
 
 		}
 	}
@@ -58,9 +58,9 @@ public class NewDustTrailPoolerScript : MonoBehaviour {
 		}
 
 		if (willGrow) {
-			GameObject disks = (GameObject)Instantiate (pooledDustTrail);
-			pooledDustTrails.Add (disks);
-			return disks;
+			GameObject dustTrail = (GameObject)Instantiate (pooledDustTrail);
+			pooledDustTrails.Add (dustTrail);
+			return dustTrail;
 		}
 
 		return null;

@@ -19,14 +19,14 @@ public class OnColSpawnFlyingSeagull : MonoBehaviour {
 
 		if (col.gameObject.tag == "Player" || col.gameObject.tag == "DesertBull" 
 			|| col.gameObject.tag == "Newspaper" || col.gameObject.tag == "Crab") {
-			GameObject aBossParticle;
+			GameObject seagull;
 			// Each entry by one of the four tags takes one more seagull from the pool, so repeated
 			// entries spawn several.
-			aBossParticle = NewBeachObstaclePoolerScript.currentObstacle.GetPooledBeachSeagullFlying();
-			if (aBossParticle == null) return; // means pool is empty and will make more if needed 
+			seagull = NewBeachObstaclePoolerScript.currentObstacle.GetPooledBeachSeagullFlying();
+			if (seagull == null) return; // means pool is empty and will make more if needed 
 			// Move before SetActive so the seagull is in place when it enables.
-			aBossParticle.transform.position = transform.position;
-			aBossParticle.SetActive(true); // works well 
+			seagull.transform.position = transform.position;
+			seagull.SetActive(true); // works well 
 		}
 
 	}

@@ -21,7 +21,7 @@ public class TurnOffShadows : MonoBehaviour
 	void Start () 
 	{
 		framerateAndEffectsPerDeviceObject = GameObject.FindWithTag ("framerateAndEffectsPerDeviceObject");
-		effectsStatus = framerateAndEffectsPerDeviceObject.GetComponent<EffectsStatus> () as EffectsStatus;
+		effectsStatus = framerateAndEffectsPerDeviceObject.GetComponent<EffectsStatus> ();
 
         // Needs a tagged object carrying EffectsStatus. The flag is read once in Start, so later
         // changes are not picked up.
